@@ -69,7 +69,8 @@ namespace PrireTro
         {
             totalPaginasTemplate.BeginText();
             totalPaginasTemplate.SetFontAndSize(fonteRodape, 8f);
-            totalPaginasTemplate.ShowText(writer.PageNumber.ToString());
+            // Ao fechar o documento o PageNumber já aponta para a página seguinte à última.
+            totalPaginasTemplate.ShowText((writer.PageNumber - 1).ToString());
             totalPaginasTemplate.EndText();
         }
     }

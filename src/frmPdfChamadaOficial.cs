@@ -54,7 +54,7 @@ namespace PrireTro
         {
             // Returns pdfPath on success, and null when no row matches or writing fails. Both null
             // cases have already shown a message box, so callers only test for null.
-            string connectionString = "Data Source=C:\\Devas\\bd\\cadastro.db;Version=3;";
+            string connectionString = Conexao.Caminho;
 
             DataTable dt = new DataTable();
             using (var conn = new SQLiteConnection(connectionString))
@@ -386,11 +386,11 @@ namespace PrireTro
 
             PdfPCell cellTexto = new PdfPCell() { Border = 0, VerticalAlignment = Element.ALIGN_MIDDLE, PaddingBottom = 15 };
 
-            Font fontTitulo = new Font(Font.FontFamily.HELVETICA, 14, Font.BOLD, BaseColor.BLACK);
-            Font fontSistema = new Font(Font.FontFamily.HELVETICA, 10, Font.ITALIC, BaseColor.DARK_GRAY);
+            Font fontTitulo = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 14, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
+            Font fontSistema = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 10, iTextSharp.text.Font.ITALIC, BaseColor.DARK_GRAY);
 
-            Font fontChamada = new Font(Font.FontFamily.HELVETICA, 16, Font.BOLD, new BaseColor(0, 51, 102));
-            Font fontForca = new Font(Font.FontFamily.HELVETICA, 12, Font.NORMAL, BaseColor.BLACK);
+            Font fontChamada = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 16, iTextSharp.text.Font.BOLD, new BaseColor(0, 51, 102));
+            Font fontForca = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.NORMAL, BaseColor.BLACK);
 
             Paragraph pTitulo = new Paragraph("ASSOCIAÇÃO EXEMPLO", fontTitulo) { Alignment = Element.ALIGN_CENTER };
             Paragraph pSistema = new Paragraph("Sistema CadGer Local versão 1.0", fontSistema) { Alignment = Element.ALIGN_CENTER };

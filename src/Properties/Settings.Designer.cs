@@ -12,5 +12,14 @@ namespace PrireTro.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Devas\\bd\\cadastro.db")]
+        public string CaminhoBanco {
+            get {
+                return ((string)(this["CaminhoBanco"]));
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using PrireTro.Properties;
+using System.Drawing;
 using System.Data.SQLite;
 
 namespace PrireTro.src.chamadaFalanges

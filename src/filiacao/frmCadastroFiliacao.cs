@@ -6,7 +6,7 @@ namespace PrireTro.src.filiacao
 {
     public partial class frmCadastroFiliacao : Form
     {
-        private const string caminho = @"Data Source=C:\Nordalor\bd\cadastro.db";
+        private static string caminho => Conexao.Caminho;
         private int? idFiliacao = null;
 
         public frmCadastroFiliacao()

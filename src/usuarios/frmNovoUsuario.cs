@@ -47,7 +47,7 @@ namespace PrireTro.src.usuarios
                     string extensao = Path.GetExtension(caminhoImagemSelecionada);
                     nomeArquivoImagem = txtUsuarioNovo.Text.Trim() + extensao;
 
-                    string destino = Path.Combine(@"C:\Nordalor\imagens\usuarios", nomeArquivoImagem);
+                    string destino = Path.Combine(@"C:\Devas\imagens\usuarios", nomeArquivoImagem);
                     File.Copy(caminhoImagemSelecionada, destino, true);
                 }
 

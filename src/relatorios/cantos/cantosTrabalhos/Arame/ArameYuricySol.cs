@@ -1,7 +1,6 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.draw;
-using PrireTro.src.cantos;
 using System;
 using System.IO;
 using System.Windows.Forms;

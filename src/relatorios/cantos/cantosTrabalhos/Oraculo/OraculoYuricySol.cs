@@ -132,7 +132,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
                     var eventHandler = new RodapeEvent();
                     // The name is read at generation time and copied into the handler, which draws
                     // it on every page.
-                    eventHandler.UsuarioLogado = Classes.UsuarioLogado.Nome;
+                    eventHandler.UsuarioLogado = UsuarioLogado.Nome;
                     // No cover is added in this document, so every page, including the first, gets
                     // a footer and is counted.
                     eventHandler.CoverAdded = false; // Ensure it's false since no cover page

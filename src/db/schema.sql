@@ -1,0 +1,111 @@
+-- Esquema do banco do PrireTro. Aplicado na primeira conexão de cada processo (Conexao.cs).
+CREATE TABLE IF NOT EXISTS usuarios (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    nome TEXT,
+    usuario TEXT,
+    senha TEXT,
+    nivel_acesso TEXT,
+    ativo TEXT,
+    foto TEXT
+);
+
+CREATE TABLE IF NOT EXISTS arcanosautpor (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    autorizou TEXT
+);
+
+CREATE TABLE IF NOT EXISTS cavaleiros (
+    id INTEGER PRIMARY KEY,
+    cavaleiro TEXT,
+    mediunidade TEXT
+);
+
+CREATE TABLE IF NOT EXISTS falange_missionaria (
+    id INTEGER PRIMARY KEY,
+    ordem INTEGER,
+    nome TEXT,
+    primeira TEXT,
+    sufixo_lua TEXT,
+    sufixo_sol TEXT,
+    adj_apoio TEXT,
+    adj_apoio_emissao TEXT
+);
+
+CREATE TABLE IF NOT EXISTS filiacao (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    filiacao TEXT
+);
+
+CREATE TABLE IF NOT EXISTS guiasmissionarias (
+    id INTEGER PRIMARY KEY,
+    guia TEXT,
+    genero TEXT
+);
+
+CREATE TABLE IF NOT EXISTS ministros (
+    id INTEGER PRIMARY KEY,
+    ministro TEXT
+);
+
+CREATE TABLE IF NOT EXISTS templos (
+    id INTEGER PRIMARY KEY,
+    nome TEXT,
+    telefone1 TEXT,
+    telefone2 TEXT,
+    telefone3 TEXT,
+    email TEXT,
+    cpf TEXT,
+    cnpj TEXT,
+    lei_util_publica TEXT,
+    presidente INTEGER,
+    filiacao INTEGER,
+    coordenador INTEGER,
+    endereco TEXT,
+    numero TEXT,
+    complemento TEXT,
+    bairro TEXT,
+    estagio INTEGER,
+    ativo INTEGER,
+    localizador TEXT,
+    observ TEXT,
+    cadastrado_por TEXT,
+    editado_por TEXT,
+    data_cad TEXT,
+    sincronizado_em TEXT
+);
+
+CREATE TABLE IF NOT EXISTS adjuntos (
+    id INTEGER PRIMARY KEY,
+    ministro INTEGER,
+    nome TEXT,
+    nomeemissao TEXT,
+    nome_sistema TEXT
+);
+
+CREATE TABLE IF NOT EXISTS chamadaoficial (
+    nome TEXT,
+    ministro TEXT,
+    idContinente TEXT,
+    condicao_chamada TEXT,
+    classificacao TEXT,
+    ordem INTEGER
+);
+
+CREATE TABLE IF NOT EXISTS orixas (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    nome_completo TEXT,
+    nome_exibicao TEXT,
+    ativo INTEGER,
+    data_criacao TEXT
+);
+
+CREATE TABLE IF NOT EXISTS mediuns (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    nome TEXT,
+    templo_atual INTEGER
+);
+
+-- Primeiro acesso: sem nenhum usuário, entra o administrador admin / admin.
+INSERT INTO usuarios (nome, usuario, senha, nivel_acesso, ativo, foto)
+SELECT 'Administrador', 'admin', 'admin', 'Administrador', 'SIM', 'FaltaFoto.jpg'
+WHERE NOT EXISTS (SELECT 1 FROM usuarios);
