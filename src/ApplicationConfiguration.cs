@@ -6,6 +6,8 @@ namespace PrireTro
     /// <summary>
     /// No .NET Framework 4.8 esta classe não é gerada: estilos visuais, renderização de texto
     /// compatível e a cultura pt-BR que o programa supõe (meses, máscaras, datas por extenso).
+    /// A renderização compatível (GDI+) fica ligada: sob o Mono, a outra não desenha o texto dos
+    /// rótulos com borda.
     /// </summary>
     internal static class ApplicationConfiguration
     {
@@ -18,7 +20,7 @@ namespace PrireTro
             Thread.CurrentThread.CurrentUICulture = ptBR;
 
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetCompatibleTextRenderingDefault(true);
         }
     }
 }
