@@ -480,9 +480,10 @@ namespace PrireTro.src.relatorios.impressos.comandoTrabalhos
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                // The total is read from the writer once all pages are done. The same adjustment
-                // for CoverAdded is applied, and the result is clamped to at least 1.
-                int totalPagina = writer.PageNumber;
+                // The total is read from the writer once all pages are done; PageNumber then
+                // already points one past the last page. The same adjustment for CoverAdded is
+                // applied, and the result is clamped to at least 1.
+                int totalPagina = writer.PageNumber - 1;
                 int displayTotal = CoverAdded ? totalPagina - 1 : totalPagina;
                 if (displayTotal < 1) displayTotal = 1;
 
