@@ -8,6 +8,8 @@ using PrireTro.src.arcanosAutPor;
 using PrireTro.src.chamadaFalanges;
 using PrireTro.src.chamadaOficial;
 using PrireTro.src.filiacao;
+using PrireTro.src.modulos.sacramentos.batizados;
+using PrireTro.src.modulos.sacramentos.casamentos;
 using PrireTro.src.usuarios;
 
 /// <summary>
@@ -44,6 +46,16 @@ namespace PrireTro
             {
                 form.ShowDialog(this);
             }
+        }
+
+        /// <summary>Mostra os registros de sacramentos; Batizados e Casamentos abrem as suas listas.</summary>
+        private void AbrirRelatoriosSacramentos(object sender, EventArgs e)
+        {
+            var sacramentos = new ucRelatoriosSacramentos { Dock = DockStyle.Fill };
+            sacramentos.OnAbrirCertidoesBatismo += (s, a) => AbrirDialogo(ListaBatizados.Criar());
+            sacramentos.OnAbrirCertidoesCasamento += (s, a) => AbrirDialogo(ListaCasamentos.Criar());
+            Controls.Add(sacramentos);
+            sacramentos.BringToFront();
         }
 
         private void mnuUsuariosNovo_Click(object sender, EventArgs e) => AbrirDialogo(new frmNovoUsuario());

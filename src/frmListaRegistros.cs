@@ -31,13 +31,41 @@ namespace PrireTro
             InitializeComponent();
             Text = titulo;
             btnNovo.Visible = novo != null;
+            btnEditar.Visible = editar != null;
 
             btnNovo.Click += btnNovo_Click;
             btnEditar.Click += btnEditar_Click;
             btnFechar.Click += (s, e) => Close();
-            dgvRegistros.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) btnEditar_Click(s, e); };
+            dgvRegistros.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && editar != null) btnEditar_Click(s, e); };
 
             CarregarRegistros();
+        }
+
+        /// <summary>Mais um botão, antes de Fechar, que recebe o id do registro selecionado.</summary>
+        public void AdicionarAcao(string texto, Action<int> acao)
+        {
+            var botao = new Button { BackColor = Color.LightSkyBlue, Size = btnEditar.Size, Text = texto, UseVisualStyleBackColor = false };
+            botao.Click += (s, e) =>
+            {
+                if (dgvRegistros.CurrentRow == null)
+                    MessageBox.Show("Selecione um registro na lista.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else
+                    acao(Convert.ToInt32(dgvRegistros.CurrentRow.Cells["colId"].Value));
+            };
+            painelBotoes.Controls.Add(botao);
+            painelBotoes.Controls.SetChildIndex(btnFechar, painelBotoes.Controls.Count - 1);
+        }
+
+        /// <summary>A lista só para escolher um registro: devolve o id escolhido, ou null.</summary>
+        public static int? Escolher(IWin32Window dono, string titulo, string sql)
+        {
+            int? escolhido = null;
+            using (var lista = new frmListaRegistros(titulo, sql, null, null))
+            {
+                lista.AdicionarAcao("Escolher", id => { escolhido = id; lista.Close(); });
+                lista.ShowDialog(dono);
+            }
+            return escolhido;
         }
 
         private void CarregarRegistros()

@@ -105,6 +105,71 @@ CREATE TABLE IF NOT EXISTS mediuns (
     templo_atual INTEGER
 );
 
+CREATE TABLE IF NOT EXISTS batisterios (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    livro TEXT,
+    folha TEXT,
+    numero_ordem TEXT,
+    data_batismo DATETIME,
+    data_batismo_extenso TEXT,
+    nome_batizando TEXT,
+    genero_batizando TEXT,
+    data_nascimento DATETIME,
+    cidade_nascimento TEXT,
+    estado_nascimento TEXT,
+    nome_pai TEXT,
+    nome_mae TEXT,
+    avo_paterno TEXT,
+    avo_paterna TEXT,
+    avo_materno TEXT,
+    avo_materna TEXT,
+    padrinho TEXT,
+    madrinha TEXT,
+    nome_declarante TEXT,
+    parentesco_declarante TEXT,
+    observacoes TEXT,
+    usuario_logado TEXT,
+    data_atualizacao DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS casamentos (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    livro_numero TEXT,
+    folha_numero TEXT,
+    ordem_numero TEXT,
+    data_cerimonia DATETIME,
+    mestre_nome TEXT,
+    mestre_cidade_nascimento TEXT,
+    mestre_estado_nascimento TEXT,
+    mestre_data_nascimento DATETIME,
+    mestre_pai TEXT,
+    mestre_mae TEXT,
+    ninfa_nome TEXT,
+    ninfa_cidade_nascimento TEXT,
+    ninfa_estado_nascimento TEXT,
+    ninfa_data_nascimento DATETIME,
+    ninfa_pai TEXT,
+    ninfa_mae TEXT,
+    padrinho1 TEXT,
+    madrinha1 TEXT,
+    padrinho2 TEXT,
+    madrinha2 TEXT,
+    padrinho3 TEXT,
+    madrinha3 TEXT,
+    padrinho4 TEXT,
+    madrinha4 TEXT,
+    padrinho5 TEXT,
+    madrinha5 TEXT,
+    padrinho6 TEXT,
+    madrinha6 TEXT,
+    padrinho7 TEXT,
+    madrinha7 TEXT,
+    observacoes TEXT,
+    data_emissao DATETIME,
+    registro_atualizado_em DATETIME,
+    usuario_atualizacao TEXT
+);
+
 -- Primeiro acesso: sem nenhum usuário, entra o administrador admin / admin.
 INSERT INTO usuarios (nome, usuario, senha, nivel_acesso, ativo, foto)
 SELECT 'Administrador', 'admin', 'admin', 'Administrador', 'SIM', 'FaltaFoto.jpg'

@@ -19,7 +19,11 @@ namespace PrireTro.src.relatorios
         private static readonly Font fontTitulo = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 14, BaseColor.BLACK);
         private static readonly Font fNormal = FontFactory.GetFont(FontFactory.HELVETICA, 11, BaseColor.BLACK);
 
-        public static void GerarEImprimir(string titulo, string nomeArquivoPadrao, params string[] linhas)
+        public static void GerarEImprimir(string titulo, string nomeArquivoPadrao, params string[] linhas) =>
+            GerarEImprimir(titulo, nomeArquivoPadrao, caminho => CriarConteudoPDF(caminho, titulo, linhas));
+
+        /// <summary>O mesmo caminho (arquivo escolhido, gravação, pergunta de abrir) para um documento escrito por <paramref name="escrever"/>.</summary>
+        public static void GerarEImprimir(string titulo, string nomeArquivoPadrao, Action<string> escrever)
         {
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
@@ -33,7 +37,7 @@ namespace PrireTro.src.relatorios
                 string caminhoCompleto = saveFileDialog.FileName;
                 try
                 {
-                    CriarConteudoPDF(caminhoCompleto, titulo, linhas);
+                    escrever(caminhoCompleto);
 
                     if (MessageBox.Show("PDF gerado com sucesso!\nDeseja abrir o arquivo agora?", "Geração Concluída", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                     {

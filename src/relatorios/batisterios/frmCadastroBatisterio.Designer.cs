@@ -137,7 +137,6 @@ namespace PrireTro.src.relatorios.batisterios
             this.txtObservacoes.Location = new System.Drawing.Point(114, 442);
             this.txtObservacoes.Multiline = true;
             this.txtObservacoes.Name = "txtObservacoes";
-            this.txtObservacoes.PlaceholderText = "Sem observações.";
             this.txtObservacoes.Size = new System.Drawing.Size(674, 38);
             this.txtObservacoes.TabIndex = 19;
             this.txtObservacoes.Text = "Sem observações.";

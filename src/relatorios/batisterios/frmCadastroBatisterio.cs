@@ -26,9 +26,6 @@ namespace PrireTro.src.relatorios.batisterios
             // Garante que a ComboBox é DropDownList
             cbBoxGenero.DropDownStyle = ComboBoxStyle.DropDownList;
             cbBoxUfNascimento.DropDownStyle = ComboBoxStyle.DropDownList;
-            // Estados is an instance field initializer, so it is already filled when the
-            // constructor body runs, even though it is declared below.
-            cbBoxUfNascimento.Items.AddRange(Estados);
 
 
             // Validação de digitação em campos de número (Livro, Folha, Ordem)

@@ -526,7 +526,6 @@ namespace PrireTro.src.relatorios.casamentos
             this.txtObservacoes.Location = new System.Drawing.Point(155, 293);
             this.txtObservacoes.Multiline = true;
             this.txtObservacoes.Name = "txtObservacoes";
-            this.txtObservacoes.PlaceholderText = "Sem observações.";
             this.txtObservacoes.Size = new System.Drawing.Size(969, 38);
             this.txtObservacoes.TabIndex = 17;
             this.txtObservacoes.Text = "Sem observações.";

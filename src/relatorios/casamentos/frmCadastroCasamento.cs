@@ -68,6 +68,8 @@ namespace PrireTro.src.relatorios.casamentos
 
         private void CarregarDadosFormulario()
         {
+            // Inclusão: limpa antes de preencher a auditoria abaixo, para não apagá-la depois
+            if (!idRegistro.HasValue) LimparControles();
             // Preenche a data de atualização com a data de Hoje
             mtbDataAtualizacao.Text = DateTime.Now.ToString("dd/MM/yyyy");
             // Preenche a data de impressão com a data de Hoje
@@ -100,7 +102,7 @@ namespace PrireTro.src.relatorios.casamentos
                     {
                         MessageBox.Show("Registro não encontrado. O formulário será aberto em modo de inclusão.", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         idRegistro = null;
-                        LimparControles();
+                        CarregarDadosFormulario(); // reabre em modo de inclusão
                     }
                 }
                 catch (Exception ex)
@@ -112,7 +114,6 @@ namespace PrireTro.src.relatorios.casamentos
             else
             {
                 // Modo de Inclusão: Garante que os campos de data estejam vazios ou com valores padrão
-                LimparControles();
                 // Limpa os campos de data de Registro e dos Cônjuges que não são preenchidos com HOJE.
                 mtbDataRegistro.Text = string.Empty; // Começa vazio para o usuário preencher a data da cerimônia
                 cbBoxUfNascimentoNoivo.SelectedIndex = -1;
@@ -248,6 +249,7 @@ namespace PrireTro.src.relatorios.casamentos
             int restante = n % 100;
 
             if (n == 0) return string.Empty;
+            if (n < 100) return ConverterDezena(n);
 
             if (restante == 0) return Centenas[centenaAlvo];
 
@@ -547,9 +549,10 @@ namespace PrireTro.src.relatorios.casamentos
 
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
-                        // Informa ao usuário onde a geração é feita e tenta abrir o arquivo
+                        // Informa ao usuário onde a geração é feita; aqui nenhum PDF é gravado
                         string caminhoArquivo = sfd.FileName;
                         MessageBox.Show("A geração da certidão deve ser realizada pela janela de listagem de casamentos, onde é possível selecionar o templo emissor.", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
 
                         MessageBox.Show("Certidão gerada com sucesso em:\n" + caminhoArquivo, "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -172,7 +172,7 @@ namespace PrireTro.src.relatorios.sacramentos.batisterios
                 // ASSINATURAS
                 doc.Add(new LineSeparator(new iText.Kernel.Pdf.Canvas.Draw.SolidLine(1)).
                     SetWidth(iText.Layout.Properties.UnitValue.CreatePercentValue(60)).
-                    SetHorizontalAlignment(HorizontalAlignment.CENTER));
+                    SetHorizontalAlignment(iText.Layout.Properties.HorizontalAlignment.CENTER));
                 doc.Add(new Paragraph("Mestre Sacramento - Assinatura e Carimbo")
                     .SetTextAlignment(TextAlignment.CENTER).SetFontSize(10));
 
