@@ -99,6 +99,16 @@ CREATE TABLE IF NOT EXISTS orixas (
     data_criacao TEXT
 );
 
+-- Escala mensal da Corrente Mestra (FrmEscalaMensalCm): um registro por dia do templo; data "yyyy-MM-dd",
+-- orixa1..orixa3 = orixas.id ou NULL (vago). Gerar de novo o mesmo mês do templo substitui os registros.
+CREATE TABLE IF NOT EXISTS escala_cm (
+    templo_id INTEGER,
+    data TEXT,
+    orixa1 INTEGER,
+    orixa2 INTEGER,
+    orixa3 INTEGER
+);
+
 CREATE TABLE IF NOT EXISTS mediuns (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     nome TEXT,

@@ -374,7 +374,7 @@ namespace PrireTro.src.relatorios.devas
                 {
                     new DateTime(2044, 1, 14),
                     new DateTime(2044, 2, 13),
-                    new DateTime(2044, 3, 12),
+                    new DateTime(2044, 3, 13),
                     new DateTime(2044, 4, 12),
                     new DateTime(2044, 5, 11),
                     new DateTime(2044, 6, 10),

@@ -112,12 +112,13 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
 
             // A4 with 30-point margins on every side.
             Document doc = new Document(PageSize.A4, 30, 30, 30, 30);
+            FileStream arquivoPdf = null;
 
             try
             {
-                // The FileStream is owned by the writer and is released when doc.Close() runs;
-                // FileMode.Create overwrites an existing file.
-                PdfWriter.GetInstance(doc, new FileStream(caminhoArquivo, FileMode.Create));
+                // iTextSharp.LGPLv2.Core does not close the FileStream on doc.Close(); the finally
+                // block releases it. FileMode.Create overwrites an existing file.
+                PdfWriter.GetInstance(doc, arquivoPdf = new FileStream(caminhoArquivo, FileMode.Create));
                 doc.Open();
 
                 // --- FONTES ---
@@ -209,10 +210,8 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
 
                 // --- EVENTOS ---
                 doc.Add(new Paragraph("\n"));
-                Paragraph titVencidos = new Paragraph($"EVENTOS ESPECIAIS", fontHeader)
+                Paragraph titVencidos = new Paragraph($"EVENTOS ESPECIAIS", new Font(fontHeader))
                 { Alignment = iTextSharp.text.Element.ALIGN_CENTER, SpacingAfter = 5 };
-                // FontFactory may hand back a shared Font; changing it here can also change
-                // fontHeader for later cells.
                 titVencidos.Font.Color = BaseColor.BLACK;
                 titVencidos.Font.SetStyle(iTextSharp.text.Font.BOLD | iTextSharp.text.Font.UNDERLINE);
                 doc.Add(titVencidos);
@@ -264,6 +263,7 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
             finally
             {
                 if (doc.IsOpen()) doc.Close();
+                arquivoPdf?.Dispose();
             }
         }
 

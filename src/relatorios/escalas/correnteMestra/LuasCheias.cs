@@ -143,7 +143,7 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
             new DateTime(2043, 10, 18), new DateTime(2043, 11, 16), new DateTime(2043, 12, 16) }},
 
         {2044, new List<DateTime> {
-            new DateTime(2044, 1, 14), new DateTime(2044, 2, 13), new DateTime(2044, 3, 12),
+            new DateTime(2044, 1, 14), new DateTime(2044, 2, 13), new DateTime(2044, 3, 13),
             new DateTime(2044, 4, 12), new DateTime(2044, 5, 11), new DateTime(2044, 6, 10),
             new DateTime(2044, 7, 10), new DateTime(2044, 8, 8), new DateTime(2044, 9, 7),
             new DateTime(2044, 10, 6), new DateTime(2044, 11, 5), new DateTime(2044, 12, 4) }},
