@@ -421,7 +421,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, iTextSharp.text.Document document)
             {
-                int totalPages = writer.PageNumber;
+                int totalPages = writer.PageNumber - 1;
                 int displayedTotalPages = CoverAdded ? totalPages - 1 : totalPages;
                 // The total shown is never less than 1, even if subtracting a cover page would
                 // leave zero.

@@ -441,8 +441,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int pageNumber = writer.PageNumber;
-                // writer.PageNumber here is the last page, so the total uses the same cover
+                int pageNumber = writer.PageNumber - 1;
+                // writer.PageNumber here is one past the last page; the total uses the same cover
                 // adjustment as the per-page number; the clamp keeps the footer from reading "de
                 // 0" on a document with no counted pages.
                 int currentPage = CoverAdded ? pageNumber - 1 : pageNumber;

@@ -452,9 +452,9 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                // writer.PageNumber here counts the pages written, so it is the total; with a
+                // writer.PageNumber here is one past the last page, so minus one it is the total; with a
                 // cover it is reduced by one to match the numbering in OnEndPage.
-                int totalPages = writer.PageNumber;
+                int totalPages = writer.PageNumber - 1;
                 int actualTotalPages = CoverAdded ? totalPages - 1 : totalPages;
                 // Clamped so the footer never reads "de 0" when the only page is a skipped cover.
                 if (actualTotalPages < 1) actualTotalPages = 1;

@@ -408,7 +408,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int currentPageNumber = writer.PageNumber;
+                int currentPageNumber = writer.PageNumber - 1;
                 int displayPageNumber = CoverAdded ? (currentPageNumber - 1) : currentPageNumber;
 
                 // This keeps the total at 1 or more. It matters when CoverAdded would subtract the

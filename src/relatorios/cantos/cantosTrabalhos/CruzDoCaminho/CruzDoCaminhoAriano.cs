@@ -479,7 +479,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 // The total is read once, when the document closes, and drawn into the single
                 // shared template. Every footer references that template, so all pages show the
                 // same final count even though it was unknown while they were written.
-                int totalPagesWritten = writer.PageNumber;
+                int totalPagesWritten = writer.PageNumber - 1;
                 int finalCount = CoverAdded ? totalPagesWritten - 1 : totalPagesWritten;
 
                 // Clamp so the footer never shows "de 0" when a cover is subtracted from a

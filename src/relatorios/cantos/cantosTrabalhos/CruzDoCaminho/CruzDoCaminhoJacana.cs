@@ -368,7 +368,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
             public override void OnCloseDocument(PdfWriter writer, iTextSharp.text.Document document)
             {
                 // O Total de Páginas é a última página do documento, excluindo a capa se houver
-                int totalPages = writer.PageNumber - (CoverAdded ? 1 : 0);
+                int totalPages = writer.PageNumber - 1 - (CoverAdded ? 1 : 0);
                 // The total never shows less than 1, even when the only page is a skipped cover.
                 if (totalPages < 1) totalPages = 1;
 

@@ -414,7 +414,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
 				// This runs when the document is closed, after every page exists. Filling the
 				// shared template here makes each footer show the final total, and the total is
 				// never below 1.
-				int total = writer.PageNumber;
+				int total = writer.PageNumber - 1;
 				int formattableTotal = CoverAdded ? (total - 1) : total;
 
 				if (formattableTotal < 1)

@@ -428,7 +428,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int ppage = writer.PageNumber;
+                int ppage = writer.PageNumber - 1;
                 // Same cover adjustment as the per-page numbering, so "N de total" stays
                 // consistent.
                 int realTotalPages = CoverAdded ? ppage - 1 : ppage;

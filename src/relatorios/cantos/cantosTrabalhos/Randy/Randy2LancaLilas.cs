@@ -390,9 +390,9 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                // At close, PageNumber is the count of physical pages written. With CoverAdded
+                // At close, PageNumber - 1 is the count of physical pages written. With CoverAdded
                 // true the cover is not counted, so 4 physical pages show as a total of 3.
-                int totalPaginasFisicas = writer.PageNumber;
+                int totalPaginasFisicas = writer.PageNumber - 1;
                 int displayTotal = CoverAdded ? totalPaginasFisicas - 1 : totalPaginasFisicas;
                 
                 // Keeps the total at 1 or more, so a cover-only document never shows "de 0".

@@ -380,7 +380,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, iTextSharp.text.Document document)
             {
-                int currentPageNum = writer.PageNumber;
+                int currentPageNum = writer.PageNumber - 1;
                 // Same cover offset as OnEndPage, so the total matches the page numbers shown.
                 int pageNum = CoverAdded ? currentPageNum - 1 : currentPageNum;
                 if (pageNum < 1) pageNum = 1;

@@ -399,7 +399,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int totalReal = writer.PageNumber;
+                int totalReal = writer.PageNumber - 1;
                 // A cover page is not counted, matching the per-page numbering; with 3 written
                 // pages and a cover the footer reads "de 2".
                 int qtdPaginas = CoverAdded ? (totalReal - 1) : totalReal;

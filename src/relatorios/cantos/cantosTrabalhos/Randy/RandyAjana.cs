@@ -521,7 +521,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int page = writer.PageNumber;
+                int page = writer.PageNumber - 1;
                 // The total follows the same cover rule as the per-page numbers.
                 int total = CoverAdded ? (page - 1) : page;
 

@@ -458,7 +458,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int page = writer.PageNumber;
+                int page = writer.PageNumber - 1;
                 int total = CoverAdded ? (page - 1) : page;
 
                 // The total never drops below 1.

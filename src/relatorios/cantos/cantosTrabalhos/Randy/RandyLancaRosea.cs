@@ -440,7 +440,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int finalPageNumber = writer.PageNumber;
+                int finalPageNumber = writer.PageNumber - 1;
                 // When CoverAdded is true, one is subtracted to match the per-page numbers. The
                 // result is clamped to at least 1, so a single cover page still shows 1.
                 int paginaTotal = CoverAdded ? finalPageNumber - 1 : finalPageNumber;

@@ -393,7 +393,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int paginaReal = writer.PageNumber;
+                int paginaReal = writer.PageNumber - 1;
                 int totalPaginas = CoverAdded ? paginaReal - 1 : paginaReal;
                 // The total is clamped so it never prints as 0 or a negative number.
                 if (totalPaginas < 1) totalPaginas = 1;

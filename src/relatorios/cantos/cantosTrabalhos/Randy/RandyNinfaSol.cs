@@ -380,7 +380,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
                 // Preenche o total de páginas após a contagem final
-                int paginaReal = writer.PageNumber;
+                int paginaReal = writer.PageNumber - 1;
                 // The total is clamped so it never prints as 0 or a negative number.
                 int totalPaginas = CoverAdded ? paginaReal - 1 : paginaReal;
                 if (totalPaginas < 1) totalPaginas = 1;

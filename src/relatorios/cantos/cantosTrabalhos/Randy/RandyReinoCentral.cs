@@ -430,12 +430,12 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             }
 
             /// <summary>
-            /// Runs after the last page has ended. Here writer.PageNumber equals the number of
-            /// pages produced, so it gives the total.
+            /// Runs after the last page has ended. Here writer.PageNumber is already one past the
+            /// last page, so the total is writer.PageNumber - 1.
             /// </summary>
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int currentPage = writer.PageNumber;
+                int currentPage = writer.PageNumber - 1;
                 int total = CoverAdded ? (currentPage - 1) : currentPage;
                 // Guarantees "de 1" at minimum, for example when a cover is the only page.
                 if (total < 1) total = 1;

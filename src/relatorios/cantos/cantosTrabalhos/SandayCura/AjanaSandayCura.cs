@@ -384,7 +384,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
             {
                 // This runs after the last page has ended and before the file is finalised, so the
                 // template can still be filled.
-                int paginaFisicaFinal = writer.PageNumber;
+                int paginaFisicaFinal = writer.PageNumber - 1;
                 int paginaLogicaFinal = CoverAdded ? paginaFisicaFinal - 1 : paginaFisicaFinal;
                 // Clamping to 1 keeps the footer from ever reading "de 0" or a negative number,
                 // such as when a cover is set but no other page exists.

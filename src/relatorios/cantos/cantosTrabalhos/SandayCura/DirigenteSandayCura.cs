@@ -405,7 +405,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                int pageNumberOverall = writer.PageNumber;
+                int pageNumberOverall = writer.PageNumber - 1;
                 int totalPagesContent = CoverAdded ? pageNumberOverall - 1 : pageNumberOverall;
                 if(totalPagesContent < 1)
                     totalPagesContent = 1;

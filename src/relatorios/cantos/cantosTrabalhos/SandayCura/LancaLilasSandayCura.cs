@@ -391,11 +391,11 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                // Called once, after the last page has ended, so PageNumber here is the count of
-                // pages written. Every footer already points at templateTotal, so writing the
+                // Called once, after the last page has ended, so PageNumber here is one past the
+                // count of pages written. Every footer already points at templateTotal, so writing the
                 // number into it now updates all pages at once. With 4 pages and no cover the
                 // template shows "4".
-                int totalPagesFisico = writer.PageNumber;
+                int totalPagesFisico = writer.PageNumber - 1;
                 int totalPaginasFinal = CoverAdded ? totalPagesFisico - 1 : totalPagesFisico;
                 // Clamps the total to at least 1, so a cover page alone never makes the footers
                 // read "de 0".

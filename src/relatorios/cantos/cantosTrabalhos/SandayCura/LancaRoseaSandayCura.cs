@@ -399,9 +399,9 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
 
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
-                // When this runs, PageNumber still points to the last page that was written, and
-                // that value is used as the total.
-                int totalPhysicalPages = writer.PageNumber;
+                // When this runs, PageNumber already points one past the last page that was
+                // written, so that value minus one is used as the total.
+                int totalPhysicalPages = writer.PageNumber - 1;
                 int totalLogicalPages = CoverAdded ? (totalPhysicalPages - 1) : totalPhysicalPages;
                 // The total is never shown as less than 1, even if only a cover page was declared
                 // and written.

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
+{
+    public static class CruzDoCaminhoComandante
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Comandante", "Memória do Comandante na Cruz do Caminho.pdf");
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
+{
+    public static class CruzDoCaminhoDharmoOxinto
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Dharmo-Oxinto", "Memória do Dharmo-Oxinto na Cruz do Caminho.pdf");
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
+{
+    public static class CruzDoCaminhoSamaritanas
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Samaritanas", "Memória das Samaritanas na Cruz do Caminho.pdf");
+    }
+}

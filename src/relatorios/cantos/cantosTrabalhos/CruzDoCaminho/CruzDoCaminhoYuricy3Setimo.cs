@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
+{
+    public static class CruzDoCaminhoYuricy3Setimo
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Yuricy 3º Sétimo", "Memória da Yuricy 3º Sétimo na Cruz do Caminho.pdf");
+    }
+}

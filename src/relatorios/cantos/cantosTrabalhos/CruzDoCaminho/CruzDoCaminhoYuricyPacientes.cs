@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
+{
+    public static class CruzDoCaminhoYuricyPacientes
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Yuricy Pacientes", "Memória da Yuricy Pacientes na Cruz do Caminho.pdf");
+    }
+}

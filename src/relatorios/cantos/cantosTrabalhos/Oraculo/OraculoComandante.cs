@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
+{
+    public static class OraculoComandante
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Comandante Oráculo", "Memória Comandante - no Oráculo.pdf");
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
+{
+    public static class OraculoDharmoOxinto
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Dharmo-Oxinto", "Memória Dharmo-Oxinto - no Oráculo.pdf");
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
+{
+    public static class OraculoSamaritanaVinho
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Samaritana (Vinho)", "Memória Samaritana (Vinho) - no Oráculo.pdf");
+    }
+}

@@ -1,0 +1,7 @@
+namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
+{
+    public static class CoordenadorTempoSandayCura
+    {
+        public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("Coordenador Parte Externa", "Memória Coordenador Parte Externa Sanday Cura.pdf");
+    }
+}
