@@ -1,5 +1,8 @@
 namespace PrireTro.src.relatorios.preces
 {
+    /// <summary>
+    /// Prece do Apará, com o texto de AjanaSandayCura (TEXTO_CHAVE).
+    /// </summary>
     public static class GeradorPreceDoApara
     {
         public static void GerarEImprimir() => GeradorDocumentoPadrao.GerarEImprimir("PRECE DO APARÁ", "Prece do Apará.pdf",

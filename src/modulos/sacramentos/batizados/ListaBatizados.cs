@@ -22,7 +22,7 @@ namespace PrireTro.src.modulos.sacramentos.batizados
 
             Batisterio batisterio = new BatisterioDAO().ObterPorId(id);
             TemploInfo temploInfo = TemplosDAO.ObterPorId(temploId.Value);
-            GeradorDocumentoPadrao.GerarEImprimir("Certidão de Batismo", $"CertidaoBatismo_{batisterio.NomeBatizando.Replace(" ", "_")}.pdf",
+            GeradorDocumentoPadrao.GerarEImprimir("CERTIDÃO DE BATISMO", $"CertidaoBatismo_{batisterio.NomeBatizando.Replace(" ", "_")}.pdf",
                 caminho => new GeradorCertidaoPDF().GerarPDF(batisterio, caminho, temploInfo, UsuarioLogado.Nome));
         }
     }

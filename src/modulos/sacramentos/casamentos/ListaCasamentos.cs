@@ -23,7 +23,7 @@ namespace PrireTro.src.modulos.sacramentos.casamentos
             Casamento certidao = new CasamentoDAO().ObterPorId(id);
             // Nome sugerido do arquivo, como em frmCadastroCasamento.cs
             string nomeArquivo = $"CertidaoCasamento_{certidao.MestreNome.Replace(" ", "_")}_{certidao.NinfaNome.Replace(" ", "_")}_{certidao.DataCerimonia:yyyyMMdd}.pdf";
-            GeradorDocumentoPadrao.GerarEImprimir("Certidão de Casamento", nomeArquivo,
+            GeradorDocumentoPadrao.GerarEImprimir("CERTIDÃO DE CASAMENTO", nomeArquivo,
                 caminho => new GeradorCertidaoCasamentoPDF().GerarPDF(certidao, caminho, temploId.Value));
         }
     }
