@@ -4,7 +4,10 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;
 using PrireTro.Properties;
+using PrireTro.Services;
+using PrireTro.Utils;
 using PrireTro.src.arcanosAutPor;
+using PrireTro.src.cavaleiros;
 using PrireTro.src.chamadaFalanges;
 using PrireTro.src.chamadaOficial;
 using PrireTro.src.filiacao;
@@ -31,6 +34,9 @@ namespace PrireTro
         private MenuStrip menuPrincipal;
         private Panel painelRodape;
         private Label lblUsuarioLogado;
+        private ToolStripMenuItem mnuSincronizacao;
+        private ProgressBar progressSincronizacao;
+        private Label lblSincronizacao;
 
         public EntradaSistemaForm()
         {
@@ -63,6 +69,61 @@ namespace PrireTro
         private void mnuFalanges_Click(object sender, EventArgs e) =>
             AbrirDialogo(new frmListaRegistros("Falanges missionárias", "SELECT id, nome FROM falange_missionaria ORDER BY ordem",
                 null, (id, nome) => new frmEditarFalangeMissionaria(id, nome)));
+
+        private void mnuCavaleiros_Click(object sender, EventArgs e) => AbrirDialogo(new frmListaCavaleiros());
+
+        private (string Nome, Func<Task<int>> Sincronizar)[] ServicosSincronizacao() => new (string, Func<Task<int>>)[]
+        {
+            ("Templos", () => new TemplosSyncService(progressSincronizacao, lblSincronizacao).SincronizarTemplosAsync()),
+            ("Ministros", () => new MinistrosSyncService(progressSincronizacao, lblSincronizacao).SincronizarMinistrosAsync()),
+            ("Filiação", () => new FiliacaoSyncService(progressSincronizacao, lblSincronizacao).SincronizarFiliacaoAsync()),
+            ("Falanges missionárias", () => new FalangeMissionariaSyncService(progressSincronizacao, lblSincronizacao).SincronizarFalangeMissionariaAsync()),
+            ("Guias missionárias", () => new GuiasMissionariasSyncService(progressSincronizacao, lblSincronizacao).SincronizarAsync())
+        };
+
+        /// <summary>
+        /// Runs the given services in turn; a failing one leaves its message and the next still
+        /// runs. Each message goes to the sync log, and the summary is shown at the end.
+        /// </summary>
+        private async Task SincronizarAsync(params (string Nome, Func<Task<int>> Sincronizar)[] servicos)
+        {
+            mnuSincronizacao.Enabled = false;
+            var resultado = new ResultadoSincronizacao();
+
+            foreach (var servico in servicos)
+            {
+                string mensagem;
+                try
+                {
+                    int total = await servico.Sincronizar();
+                    resultado.Total += total;
+                    mensagem = $"{servico.Nome}: {total} registro(s) sincronizado(s).";
+                }
+                catch (Exception ex)
+                {
+                    resultado.Erros++;
+                    mensagem = $"{servico.Nome}: {ex.Message}";
+                }
+                resultado.Mensagens.Add(mensagem);
+                Logger.Registrar(mensagem);
+            }
+
+            mnuSincronizacao.Enabled = true;
+            MessageBox.Show(string.Join("\n", resultado.Mensagens) + $"\n\nTotal: {resultado.Total}   Erros: {resultado.Erros}",
+                            "Sincronização", MessageBoxButtons.OK, resultado.Erros > 0 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
+        }
+
+        private async void mnuVerificarAtualizacao_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                await new AtualizacaoService().VerificarAtualizacaoAsync();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show($"Erro ao verificar atualização:\n{ex.Message}", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
 
         private void mnuChamadaTodos_Click(object sender, EventArgs e) =>
             GerarChamadaOficial(new frmPdfChamadaOficial(ReportMode.Geral), "ChamadaOficial-Todos.pdf");
@@ -120,6 +181,8 @@ namespace PrireTro
             menuPrincipal = new MenuStrip();
             painelRodape = new Panel();
             lblUsuarioLogado = new Label();
+            progressSincronizacao = new ProgressBar();
+            lblSincronizacao = new Label();
             SuspendLayout();
             // 
             // menuPrincipal
@@ -134,13 +197,23 @@ namespace PrireTro
             mnuChamada.DropDownItems.Add("Todos", null, mnuChamadaTodos_Click);
             mnuChamada.DropDownItems.Add("Arcanos", null, mnuChamadaArcanos_Click);
             mnuChamada.DropDownItems.Add("Por continente", null, mnuChamadaContinente_Click);
+            mnuSincronizacao = new ToolStripMenuItem("Sincronização");
+            foreach (var servico in ServicosSincronizacao())
+                mnuSincronizacao.DropDownItems.Add(servico.Nome, null, async (s, e) => await SincronizarAsync(servico));
+            mnuSincronizacao.DropDownItems.Add("Sincronizar tudo", null, async (s, e) => await SincronizarAsync(ServicosSincronizacao()));
+            var mnuAjuda = new ToolStripMenuItem("Ajuda");
+            mnuAjuda.DropDownItems.Add("Verificar atualização", null, mnuVerificarAtualizacao_Click);
             menuPrincipal.Items.Add(mnuUsuarios);
             menuPrincipal.Items.Add("Arcanos autorizados", null, mnuArcanos_Click);
             menuPrincipal.Items.Add(mnuFiliacao);
             menuPrincipal.Items.Add("Falanges missionárias", null, mnuFalanges_Click);
             menuPrincipal.Items.Add(mnuChamada);
+            menuPrincipal.Items.Add("Cavaleiros", null, mnuCavaleiros_Click);
+            menuPrincipal.Items.Add(mnuSincronizacao);
+            menuPrincipal.Items.Add(mnuAjuda);
             menuPrincipal.Items.Add("Sair", null, (s, e) => Close());
             menuPrincipal.Name = "menuPrincipal";
+            menuPrincipal.LayoutStyle = ToolStripLayoutStyle.Flow;
             // 
             // lblUsuarioLogado
             // 
@@ -148,9 +221,23 @@ namespace PrireTro
             lblUsuarioLogado.Location = new Point(8, 8);
             lblUsuarioLogado.Name = "lblUsuarioLogado";
             // 
+            // lblSincronizacao
+            // 
+            lblSincronizacao.AutoSize = true;
+            lblSincronizacao.Location = new Point(300, 8);
+            lblSincronizacao.Name = "lblSincronizacao";
+            // 
+            // progressSincronizacao
+            // 
+            progressSincronizacao.Dock = DockStyle.Right;
+            progressSincronizacao.Name = "progressSincronizacao";
+            progressSincronizacao.Width = 250;
+            // 
             // painelRodape
             // 
             painelRodape.Controls.Add(lblUsuarioLogado);
+            painelRodape.Controls.Add(lblSincronizacao);
+            painelRodape.Controls.Add(progressSincronizacao);
             painelRodape.Dock = DockStyle.Bottom;
             painelRodape.Height = 32;
             painelRodape.Name = "painelRodape";

@@ -13,7 +13,7 @@ public class FalangeMissionariaSyncService
 
     private readonly ProgressBar _progressBar;
     private readonly Label _label;
-    private readonly string _urlApi = "https://sync.example/cadastro1/api/sincronizar_falange_missionaria.php";
+    private readonly string _urlApi = Properties.Settings.Default.UrlFalangeMissionaria;
 
     public FalangeMissionariaSyncService(ProgressBar progressBar, Label label)
     {

@@ -13,7 +13,7 @@ public class FiliacaoSyncService
 
     private readonly ProgressBar _progressBar;
     private readonly Label _label;
-    private readonly string _urlApi = "https://sync.example/cadastro1/api/sincronizar_filiacao.php";
+    private readonly string _urlApi = Properties.Settings.Default.UrlFiliacao;
 
     // CONSTRUTOR
     public FiliacaoSyncService(ProgressBar progressBar, Label label)

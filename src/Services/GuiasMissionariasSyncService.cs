@@ -13,7 +13,7 @@ public class GuiasMissionariasSyncService
 
     private readonly ProgressBar _progressBar;
     private readonly Label _label;
-    private readonly string _urlApi = "https://sync.example/cadastro1/api/sincronizar_guiasmissionarias.php";
+    private readonly string _urlApi = Properties.Settings.Default.UrlGuiasMissionarias;
 
     public GuiasMissionariasSyncService(ProgressBar progressBar, Label label)
     {

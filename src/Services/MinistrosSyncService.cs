@@ -13,7 +13,7 @@ public class MinistrosSyncService
 
     private readonly ProgressBar _progressBar;
     private readonly Label _label;
-    private readonly string _urlApi = "https://sync.example/cadastro1/api/enviar_ministros.php";
+    private readonly string _urlApi = Properties.Settings.Default.UrlMinistros;
 
     public MinistrosSyncService(ProgressBar progressBar, Label label)
     {

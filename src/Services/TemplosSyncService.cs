@@ -19,7 +19,7 @@ namespace PrireTro.Services
         private readonly ProgressBar _progressBar;
         private readonly Label _label;
         private readonly string _urlApi =
-            "https://api.example/cadastro1/api/enviar_templos.php";
+            Properties.Settings.Default.UrlTemplos;
 
         /// <summary>
         /// The label is updated through the progress bar's Invoke, so both controls must belong to

@@ -1,3 +1,5 @@
+using System.Drawing;
+
 namespace PrireTro.src.cavaleiros
 {
     partial class frmListaCavaleiros

@@ -324,6 +324,7 @@ namespace PrireTro.src.cavaleiros
                     lblStatusCavaleiros);
 
                 int total = await service.SincronizarCavaleirosAsync();
+                CarregarCavaleiros();
 
                 MessageBox.Show(
                     $"Cavaleiros sincronizados: {total}",
