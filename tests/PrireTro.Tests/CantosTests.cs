@@ -59,14 +59,14 @@ namespace PrireTro.Tests
         public void DocumentosSoComTituloEAPreceDoAparaComOTextoDoAjana()
         {
             using (var oraculo = new frmCantosOraculo())
-                Assert.Contains("Comandante Oráculo", Gerar(oraculo, "btnComandanteOraculo_Click", "comandante.pdf"));
+                Assert.Contains("COMANDANTE ORÁCULO", Gerar(oraculo, "btnComandanteOraculo_Click", "comandante.pdf"));
             using (var cruz = new frmCantosCruzdoCaminho())
-                Assert.Contains("Samaritanas", Gerar(cruz, "btnSamaritanaCruzCaminho_Click", "samaritanas.pdf"));
+                Assert.Contains("SAMARITANAS", Gerar(cruz, "btnSamaritanaCruzCaminho_Click", "samaritanas.pdf"));
             using (var sanday = new frmCantosSandayCura())
             {
-                Assert.Contains("Coordenador da Anodização", Gerar(sanday, "btnCoordenador2_Click", "anodizacao.pdf"));
+                Assert.Contains("COORDENADOR DA ANODIZAÇÃO", Gerar(sanday, "btnCoordenador2_Click", "anodizacao.pdf"));
                 string prece = Gerar(sanday, "btnPreceDoApara_Click", "apara.pdf");
-                Assert.Contains("Prece do Apará", prece);
+                Assert.Contains("PRECE DO APARÁ", prece);
                 Assert.Contains("“OH JESUS!", prece);
                 Assert.Contains("NINGUÉM, JAMAIS, PODERÁ CONTAMINAR-SE POR MIM”.", prece);
             }
