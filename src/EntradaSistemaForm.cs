@@ -8,6 +8,8 @@ using PrireTro.src.arcanosAutPor;
 using PrireTro.src.chamadaFalanges;
 using PrireTro.src.chamadaOficial;
 using PrireTro.src.filiacao;
+using PrireTro.src.mediuns;
+using PrireTro.src.relatorios.fichasAutorizacoes;
 using PrireTro.src.usuarios;
 
 /// <summary>
@@ -51,6 +53,17 @@ namespace PrireTro
         private void mnuUsuariosEditar_Click(object sender, EventArgs e) =>
             AbrirDialogo(new frmListaRegistros("Usuários", "SELECT id, nome FROM usuarios ORDER BY nome",
                 () => new frmNovoUsuario(), (id, nome) => new frmEditarUsuario(id)));
+
+        private void mnuMediunsNovo_Click(object sender, EventArgs e) => AbrirDialogo(new frmNovoMedium());
+
+        private void mnuMediunsEditar_Click(object sender, EventArgs e)
+        {
+            using (var selecao = new frmSelecionarMediun())
+            {
+                if (selecao.ShowDialog(this) == DialogResult.OK)
+                    AbrirDialogo(new frmEditarMedium(selecao.SelectedMediunId));
+            }
+        }
 
         private void mnuArcanos_Click(object sender, EventArgs e) => AbrirDialogo(new frmListaAutorizaArcanos());
 
@@ -127,6 +140,9 @@ namespace PrireTro
             var mnuUsuarios = new ToolStripMenuItem("Usuários");
             mnuUsuarios.DropDownItems.Add("Novo", null, mnuUsuariosNovo_Click);
             mnuUsuarios.DropDownItems.Add("Editar", null, mnuUsuariosEditar_Click);
+            var mnuMediuns = new ToolStripMenuItem("Médiuns");
+            mnuMediuns.DropDownItems.Add("Novo", null, mnuMediunsNovo_Click);
+            mnuMediuns.DropDownItems.Add("Editar", null, mnuMediunsEditar_Click);
             var mnuFiliacao = new ToolStripMenuItem("Filiação");
             mnuFiliacao.DropDownItems.Add("Nova", null, mnuFiliacaoNova_Click);
             mnuFiliacao.DropDownItems.Add("Editar", null, mnuFiliacaoEditar_Click);
@@ -135,6 +151,7 @@ namespace PrireTro
             mnuChamada.DropDownItems.Add("Arcanos", null, mnuChamadaArcanos_Click);
             mnuChamada.DropDownItems.Add("Por continente", null, mnuChamadaContinente_Click);
             menuPrincipal.Items.Add(mnuUsuarios);
+            menuPrincipal.Items.Add(mnuMediuns);
             menuPrincipal.Items.Add("Arcanos autorizados", null, mnuArcanos_Click);
             menuPrincipal.Items.Add(mnuFiliacao);
             menuPrincipal.Items.Add("Falanges missionárias", null, mnuFalanges_Click);

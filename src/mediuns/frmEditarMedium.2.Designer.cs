@@ -1,3 +1,4 @@
+using System.Drawing;
 namespace PrireTro.src.mediuns
 {
     public partial class frmEditarMedium : Form
@@ -118,8 +119,8 @@ namespace PrireTro.src.mediuns
             panelCenturia.Controls.Add(checkBoxPadrinho);
             panelCenturia.Controls.Add(checkBoxApona);
             panelCenturia.Controls.Add(txtNomeEmissao);
-            panelCenturia.Controls.Add(cbBoxAdjNordalor);
-            panelCenturia.Controls.Add(lblAdjNordalor);
+            panelCenturia.Controls.Add(cbBoxAdjDevas);
+            panelCenturia.Controls.Add(lblAdjDevas);
             panelCenturia.Controls.Add(lblNomeEmissao);
             panelCenturia.Controls.Add(cbBoxGuiaMissionaria);
             panelCenturia.Controls.Add(cbBoxEstrela);
@@ -209,23 +210,23 @@ namespace PrireTro.src.mediuns
             txtNomeEmissao.Size = new Size(196, 23);
             txtNomeEmissao.TabIndex = 55;
             // 
-            // cbBoxAdjNordalor
+            // cbBoxAdjDevas
             // 
-            cbBoxAdjNordalor.DropDownStyle = ComboBoxStyle.DropDownList;
-            cbBoxAdjNordalor.FormattingEnabled = true;
-            cbBoxAdjNordalor.Location = new Point(463, 76);
-            cbBoxAdjNordalor.Name = "cbBoxAdjNordalor";
-            cbBoxAdjNordalor.Size = new Size(240, 23);
-            cbBoxAdjNordalor.TabIndex = 54;
+            cbBoxAdjDevas.DropDownStyle = ComboBoxStyle.DropDownList;
+            cbBoxAdjDevas.FormattingEnabled = true;
+            cbBoxAdjDevas.Location = new Point(463, 76);
+            cbBoxAdjDevas.Name = "cbBoxAdjDevas";
+            cbBoxAdjDevas.Size = new Size(240, 23);
+            cbBoxAdjDevas.TabIndex = 54;
             // 
-            // lblAdjNordalor
+            // lblAdjDevas
             // 
-            lblAdjNordalor.AutoSize = true;
-            lblAdjNordalor.Location = new Point(395, 80);
-            lblAdjNordalor.Name = "lblAdjNordalor";
-            lblAdjNordalor.Size = new Size(62, 15);
-            lblAdjNordalor.TabIndex = 22;
-            lblAdjNordalor.Text = "Adj Nordalor:";
+            lblAdjDevas.AutoSize = true;
+            lblAdjDevas.Location = new Point(395, 80);
+            lblAdjDevas.Name = "lblAdjDevas";
+            lblAdjDevas.Size = new Size(62, 15);
+            lblAdjDevas.TabIndex = 22;
+            lblAdjDevas.Text = "Adj Nordalor:";
             // 
             // lblNomeEmissao
             // 

@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using PrireTro.Properties; // Para acessar Resources.FaltaFoto
-using PrireTro.src.util;   // Para acessar Conexao e outras classes
 
 namespace PrireTro.src.mediuns
 {
@@ -103,6 +102,7 @@ namespace PrireTro.src.mediuns
                 else if (generoId == 2) genero = "F"; // Feminino
             }
             CarregarFalangeMissionariaPorGenero(genero);
+            AtualizarComboTurnoTrabalho(genero, cbBoxTurnoTrabalho.SelectedValue as int?);
             // The phalanx list is reloaded first and the value read from the database is then
             // reapplied, since reloading the data source drops the previous selection.
             SetComboBoxSelectedValue(cbBoxFalangeMissionaria, valorDoBancoFalangeMissionaria);
@@ -118,6 +118,8 @@ namespace PrireTro.src.mediuns
             // Trino options are rebuilt before the stars because the star labels refreshed next
             // depend on the current mediumship.
             AtualizarOpcoesTrinoPorMediunidade(mediunidadeId, cbBoxTrino.SelectedValue as int?);
+            AtualizarOpcoesClassificacaoAtual(mediunidadeId, cbBoxClassificacao.SelectedValue as int?);
+            AtualizarCavaleiroComboBox(mediunidadeId);
             CarregarEstrelasPorMediunidade(mediunidadeId);
             AtualizarEstrelaVerboLabels();
             AtualizarOpcoesClassificacaoMestrado();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.xml;
-using PrireTro.src.funcoes;
 
 namespace PrireTro.src.mediuns
 {

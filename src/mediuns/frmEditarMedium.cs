@@ -1,7 +1,5 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using PrireTro.src.entidadePaterna;
-using SystemDevas.src.auth;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PrireTro.src.dao;
 using static System.Net.Mime.MediaTypeNames;
 using System.Data.SQLite;
-using PrireTro.src.comuns;
 
 namespace PrireTro.src.mediuns
 {
@@ -55,8 +53,8 @@ namespace PrireTro.src.mediuns
             this.panelCenturia.Controls.Add(this.checkBoxPadrinho);
             this.panelCenturia.Controls.Add(this.checkBoxApona);
             this.panelCenturia.Controls.Add(this.txtNomeEmissao);
-            this.panelCenturia.Controls.Add(this.cbBoxAdjNordalor);
-            this.panelCenturia.Controls.Add(this.lblAdjNordalor);
+            this.panelCenturia.Controls.Add(this.cbBoxAdjDevas);
+            this.panelCenturia.Controls.Add(this.lblAdjDevas);
             this.panelCenturia.Controls.Add(this.lblNomeEmissao);
             this.panelCenturia.Controls.Add(this.cbBoxGuiaMissionaria);
             this.panelCenturia.Controls.Add(this.cbBoxEstrela);
@@ -135,27 +133,27 @@ namespace PrireTro.src.mediuns
             this.txtNomeEmissao.Size = new System.Drawing.Size(196, 23);
             this.txtNomeEmissao.TabIndex = 8;
             // 
-            // cbBoxAdjNordalor
+            // cbBoxAdjDevas
             // 
-            this.cbBoxAdjNordalor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBoxAdjNordalor.FormattingEnabled = true;
-            this.cbBoxAdjNordalor.Items.AddRange(new object[] {
+            this.cbBoxAdjDevas.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbBoxAdjDevas.FormattingEnabled = true;
+            this.cbBoxAdjDevas.Items.AddRange(new object[] {
             "Inexistente",
             "Adj ALUFã Koatay 108 Mestre Fulano",
             "Adj ADEJÃ Koatay 108 Mestre Beltrano"});
-            this.cbBoxAdjNordalor.Location = new System.Drawing.Point(463, 76);
-            this.cbBoxAdjNordalor.Name = "cbBoxAdjNordalor";
-            this.cbBoxAdjNordalor.Size = new System.Drawing.Size(240, 23);
-            this.cbBoxAdjNordalor.TabIndex = 7;
+            this.cbBoxAdjDevas.Location = new System.Drawing.Point(463, 76);
+            this.cbBoxAdjDevas.Name = "cbBoxAdjDevas";
+            this.cbBoxAdjDevas.Size = new System.Drawing.Size(240, 23);
+            this.cbBoxAdjDevas.TabIndex = 7;
             // 
-            // lblAdjNordalor
+            // lblAdjDevas
             // 
-            this.lblAdjNordalor.AutoSize = true;
-            this.lblAdjNordalor.Location = new System.Drawing.Point(395, 80);
-            this.lblAdjNordalor.Name = "lblAdjNordalor";
-            this.lblAdjNordalor.Size = new System.Drawing.Size(62, 15);
-            this.lblAdjNordalor.TabIndex = 22;
-            this.lblAdjNordalor.Text = "Adj Nordalor:";
+            this.lblAdjDevas.AutoSize = true;
+            this.lblAdjDevas.Location = new System.Drawing.Point(395, 80);
+            this.lblAdjDevas.Name = "lblAdjDevas";
+            this.lblAdjDevas.Size = new System.Drawing.Size(62, 15);
+            this.lblAdjDevas.TabIndex = 22;
+            this.lblAdjDevas.Text = "Adj Nordalor:";
             // 
             // lblNomeEmissao
             // 
