@@ -17,6 +17,20 @@ namespace PrireTro.src.mediuns
         public static void CriarConteudoPDF(int idMedium, string caminhoArquivo) =>
             GeradorDocumentoPadrao.CriarConteudoPDF(caminhoArquivo, TITULO, Linhas(idMedium));
 
+        /// <summary>
+        /// "Rótulo: valor" das colunas pedidas, na ordem da tela, com os rótulos de frmEditarMedium;
+        /// null quando o médium não existe. Serve aos documentos de compromisso e de iniciação.
+        /// </summary>
+        public static string[] ValoresGravados(int idMedium, params string[] colunas)
+        {
+            using (var form = new frmEditarMedium(idMedium))
+            {
+                if (!form.CarregarMedium())
+                    return null;
+                return CadastroMedium.Controles(form).Where(c => colunas.Contains(c.coluna)).Select(CadastroMedium.Par).ToArray();
+            }
+        }
+
         /// <summary>Um parágrafo "Rótulo: valor; ..." por painel, cada aba aberta pelo seu título.</summary>
         private static string[] Linhas(int idMedium)
         {

@@ -59,7 +59,11 @@ namespace PrireTro.src.relatorios
             }
         }
 
-        public static void CriarConteudoPDF(string caminhoArquivo, string titulo, params string[] linhas)
+        public static void CriarConteudoPDF(string caminhoArquivo, string titulo, params string[] linhas) =>
+            CriarPaginasPDF(caminhoArquivo, titulo, new[] { linhas });
+
+        /// <summary>Uma página por item, cada uma com o cabeçalho e as suas linhas.</summary>
+        public static void CriarPaginasPDF(string caminhoArquivo, string titulo, IEnumerable<string[]> paginas)
         {
             Document document = new Document(PageSize.A4, 72, 72, 40, 72);
             using (FileStream fs = new FileStream(caminhoArquivo, FileMode.Create))
@@ -68,21 +72,25 @@ namespace PrireTro.src.relatorios
                 writer.PageEvent = new PdfRodape();
                 document.Open();
 
-                PdfPTable cabecalho = new PdfPTable(3) { WidthPercentage = 100, SpacingAfter = 5f };
-                cabecalho.SetWidths(new float[] { 15f, 70f, 15f });
-                cabecalho.AddCell(CelulaImagem(CAMINHO_IMAGEM_SETA, "FALTA IMAGEM PAI SETA BRANCA"));
-                PdfPCell celulaTitulo = new PdfPCell { Border = Rectangle.NO_BORDER, VerticalAlignment = Element.ALIGN_MIDDLE };
-                celulaTitulo.AddElement(new Paragraph(titulo, fontTitulo) { Alignment = Element.ALIGN_CENTER });
-                cabecalho.AddCell(celulaTitulo);
-                cabecalho.AddCell(CelulaImagem(CAMINHO_IMAGEM_LOGOCADGER, "FALTA IMAGEM LOGOCADGER"));
-                document.Add(cabecalho);
-                document.Add(new Paragraph(new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))));
-
-                foreach (string linha in linhas)
-                    document.Add(new Paragraph(linha, fNormal) { SpacingAfter = 6f });
-
-                if (linhas.Length > 0)
+                foreach (string[] linhas in paginas)
+                {
+                    document.NewPage();
+                    PdfPTable cabecalho = new PdfPTable(3) { WidthPercentage = 100, SpacingAfter = 5f };
+                    cabecalho.SetWidths(new float[] { 15f, 70f, 15f });
+                    cabecalho.AddCell(CelulaImagem(CAMINHO_IMAGEM_SETA, "FALTA IMAGEM PAI SETA BRANCA"));
+                    PdfPCell celulaTitulo = new PdfPCell { Border = Rectangle.NO_BORDER, VerticalAlignment = Element.ALIGN_MIDDLE };
+                    celulaTitulo.AddElement(new Paragraph(titulo, fontTitulo) { Alignment = Element.ALIGN_CENTER });
+                    cabecalho.AddCell(celulaTitulo);
+                    cabecalho.AddCell(CelulaImagem(CAMINHO_IMAGEM_LOGOCADGER, "FALTA IMAGEM LOGOCADGER"));
+                    document.Add(cabecalho);
                     document.Add(new Paragraph(new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))));
+
+                    foreach (string linha in linhas)
+                        document.Add(new Paragraph(linha, fNormal) { SpacingAfter = 6f });
+
+                    if (linhas.Length > 0)
+                        document.Add(new Paragraph(new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))));
+                }
 
                 document.Close();
             }

@@ -1,6 +1,8 @@
 using System.Reflection;
 using System.Text.RegularExpressions;
 using PrireTro.src.relatorios;
+using PrireTro.src.relatorios.fichasAutorizacoes;
+using PrireTro.src.relatorios.impressos;
 using PrireTro.src.relatorios.impressos.outrosImpressos;
 using PrireTro.src.relatorios.preces;
 
@@ -64,7 +66,7 @@ namespace PrireTro.Tests
         [Fact]
         public void ImpressosGeramSeusDocumentosEEmMissaoPreencheALinha()
         {
-            // frmImpressos fica fora do build até o item 2 da issue 6: seus geradores são chamados como ele os chama.
+            // Os geradores de frmImpressos, chamados como ele os chama.
             var geradores = typeof(frmEmMissao).Assembly.GetTypes()
                 .Where(t => t.Namespace != null && Regex.IsMatch(t.Namespace, @"impressos\.(impressosCenturia|impressosClassificacoes|outrosImpressos)$"))
                 .Select(t => t.GetMethod("GerarEImprimir", BindingFlags.Static | BindingFlags.Public)).Where(m => m != null).ToList();
@@ -78,6 +80,33 @@ namespace PrireTro.Tests
                 form.Campo<TextBox>("txtMestre").Text = "Pedro";
                 Assert.Contains("EM MISSÃO ESPECIAL DO ADJUNTO ARAKÉN, KOATAY 108 MESTRE PEDRO.", Gerar(() => form.Clicar("btnGerar_Click"), "EmMissao.pdf"));
             }
+        }
+
+        [Fact]
+        public void CompromissoEIniciacaoTrazemOsDadosDeCadaMediumEscolhido()
+        {
+            Executar("INSERT INTO templos (id, nome) VALUES (1, 'PALMAS - TO')");
+            Executar("INSERT INTO mediuns (nome, templo_atual, mediunidade, dt_emplacamento, dt_iniciacao, dt_elevacao) VALUES " +
+                     "('Ana Lima', 1, 1, '01/02/2019', '03/04/2020', '05/06/2021'), ('Bruno Reis', 1, 2, '07/08/2019', '09/10/2020', '11/12/2021')");
+            foreach (Form form in new Form[] { new frmSelecionarMediumCompromisso(), new frmSelecionarMediunIniciacao() })
+                using (form)
+                {
+                    form.Show();
+                    form.Campo<ComboBox>("cmbTemplo").SelectedValue = 1;
+                    var lista = form.Campo<ListBox>("lstMediuns");
+                    lista.ClearSelected();
+                    Assert.Contains("Selecione um ou mais médiuns", Dialogos.Responder(() => form.Clicar("btnGerarPDF_Click")).Single());
+
+                    lista.SetSelected(0, true);
+                    lista.SetSelected(1, true);
+                    string texto = Gerar(() => form.Clicar("btnGerarPDF_Click"), form.Name + ".pdf");
+                    string[] paginas = texto.Split('\f');
+                    Assert.Contains("Ana Lima", paginas[0]);
+                    Assert.Contains("Bruno Reis", paginas[1]);
+                    Assert.Contains("Doutrinador(a)", paginas[1]);
+                    Assert.Contains("PALMAS - TO", paginas[1]);
+                    Assert.Contains(form is frmSelecionarMediunIniciacao ? "09/10/2020" : "11/12/2021", paginas[1]);
+                }
         }
     }
 }

@@ -1,4 +1,5 @@
 using PrireTro.Properties;
+using System.Drawing;
 
 namespace PrireTro.src.relatorios.impressos
 {
