@@ -96,7 +96,7 @@ namespace PrireTro.src.relatorios
             }
         }
 
-        private static PdfPCell CelulaImagem(string caminho, string textoFalta)
+        internal static PdfPCell CelulaImagem(string caminho, string textoFalta)
         {
             PdfPCell celula = new PdfPCell { Border = Rectangle.NO_BORDER, VerticalAlignment = Element.ALIGN_MIDDLE };
             if (File.Exists(caminho))

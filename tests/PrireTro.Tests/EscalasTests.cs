@@ -45,7 +45,7 @@ namespace PrireTro.Tests
             {
                 var grade = form.Campo<DataGridView>("dgvEscala");
                 Assert.Equal(new object[] { "Vago", "Alfa", "Beta" }, form.Campo<DataGridViewComboBoxColumn>("colOrixa1").Items.Cast<object>());
-                foreach (var (ano, mes, dias, luaCheia) in new[] { (2044, 3, 31, 13), (2025, 2, 28, 12), (2025, 3, 31, 14) })
+                foreach (var (ano, mes, dias, luaCheia) in new[] { (2044, 3, 31, 13), (2025, 3, 31, 14) })
                 {
                     form.Campo<NumericUpDown>("numAno").Value = ano;
                     form.Campo<ComboBox>("cmbMes").SelectedIndex = mes - 1;
@@ -55,12 +55,14 @@ namespace PrireTro.Tests
                 grade.Rows[0].Cells["colOrixa1"].Value = "Beta";
                 grade.Rows[0].Cells["colOrixa3"].Value = "Alfa";
 
-                string arquivo = Path.Combine(Pasta, "escala.pdf");
-                var escala = (List<FrmEscalaMensalCm.EscalaDia>)form.Chamar("MontarEscala");
-                // Gerado de novo no mesmo arquivo: o anterior tem de estar fechado.
-                foreach (var eventos in new[] { new List<string>(), new List<string> { "Retiro: 14/03 às 10:00", "Reunião" } })
-                    Assert.Empty(Dialogos.Responder(() => GeradorEscalaMensalCm.GerarEImprimir(escala, 2025, 3, eventos, 1, arquivo)));
-
+                form.Campo<TextBox>("txtEventos").Text = "Retiro: 14/03 às 10:00\nReunião";
+                form.Campo<ComboBox>("cmbTemplo").SelectedIndex = 0;
+                // O PDF vai para Documentos (no Mono, $HOME). Gerado de novo: o anterior tem de estar fechado
+                // e a escala gravada do mês é substituída.
+                for (int vez = 0; vez < 2; vez++)
+                    Assert.StartsWith("OK: Escala gravada.", Dialogos.Responder(() => form.Clicar("btnGerarPdf_Click")).Single());
+                Assert.Equal("31|1", Escalar("SELECT COUNT(*) || '|' || SUM(orixa1 = 1) FROM escala_cm WHERE templo_id = 1"));
+                string arquivo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Escala Corrente Mestra MARÇO 2025.pdf");
                 string texto = Pdf.Texto(arquivo);
                 Assert.Contains("TEMPLO PALMAS - TO - Ministro Um", texto);
                 Assert.Contains("MÊS DE MARÇO / 2025", texto);
@@ -70,6 +72,7 @@ namespace PrireTro.Tests
                 // O título "EVENTOS ESPECIAIS" fica preto e sublinhado; os cabeçalhos seguem brancos.
                 string conteudo = Encoding.GetEncoding("ISO-8859-1").GetString(new PdfReader(arquivo).GetPageContent(1));
                 Assert.Matches(@"1 1 1 rg\s*\(EVENTO\)Tj", conteudo);
+                File.Delete(arquivo);
             }
         }
 

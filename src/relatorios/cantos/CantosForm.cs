@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using iTextSharp.text;
@@ -6,7 +5,6 @@ using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.draw;
 using PrireTro.Properties;
 using Element = iTextSharp.text.Element;
-using Image = iTextSharp.text.Image;
 using Rectangle = iTextSharp.text.Rectangle;
 
 namespace PrireTro.src.relatorios.cantos
@@ -47,41 +45,8 @@ namespace PrireTro.src.relatorios.cantos
             GerarEImprimir(canto);
         }
 
-        public static void GerarEImprimir(CantoInfo canto)
-        {
-            using (SaveFileDialog saveFileDialog = new SaveFileDialog())
-            {
-                saveFileDialog.FileName = canto.Titulo.TrimEnd(':') + ".pdf";
-                saveFileDialog.Filter = "Arquivos PDF (*.pdf)|*.pdf";
-                saveFileDialog.Title = "Salvar " + canto.Titulo;
-
-                if (saveFileDialog.ShowDialog() != DialogResult.OK)
-                    return;
-
-                string caminhoCompleto = saveFileDialog.FileName;
-                try
-                {
-                    CriarConteudoPDF(caminhoCompleto, canto);
-
-                    if (MessageBox.Show("PDF gerado com sucesso!\nDeseja abrir o arquivo agora?", "Geração Concluída", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
-                    {
-                        try
-                        {
-                            Process.Start(new ProcessStartInfo(caminhoCompleto) { UseShellExecute = true });
-                        }
-                        catch (Exception exOpen)
-                        {
-                            MessageBox.Show("Erro ao tentar abrir o PDF automaticamente. Por favor, localize o arquivo e abra-o manualmente.\n" +
-                                            $"Detalhe do erro: {exOpen.Message}", "Aviso de Abertura", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        }
-                    }
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show($"Erro ao gerar ou salvar o PDF:\n{ex.Message}", "Erro de Geração", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
+        public static void GerarEImprimir(CantoInfo canto) =>
+            GeradorDocumentoPadrao.GerarEImprimir(canto.Titulo, canto.Titulo.TrimEnd(':') + ".pdf", caminho => CriarConteudoPDF(caminho, canto));
 
         public static void CriarConteudoPDF(string caminhoArquivo, CantoInfo canto)
         {
@@ -98,11 +63,11 @@ namespace PrireTro.src.relatorios.cantos
 
                 PdfPTable cabecalho = new PdfPTable(3) { WidthPercentage = 100, SpacingAfter = 5f };
                 cabecalho.SetWidths(new float[] { 15f, 70f, 15f });
-                cabecalho.AddCell(CelulaImagem(canto.ImagemEsquerda));
+                cabecalho.AddCell(GeradorDocumentoPadrao.CelulaImagem(canto.ImagemEsquerda, ""));
                 PdfPCell celulaTitulo = new PdfPCell { Border = Rectangle.NO_BORDER, VerticalAlignment = Element.ALIGN_MIDDLE };
                 celulaTitulo.AddElement(new Paragraph(canto.Titulo, fonteTitulo) { Alignment = Element.ALIGN_CENTER });
                 cabecalho.AddCell(celulaTitulo);
-                cabecalho.AddCell(CelulaImagem(canto.ImagemDireita));
+                cabecalho.AddCell(GeradorDocumentoPadrao.CelulaImagem(canto.ImagemDireita, ""));
                 document.Add(cabecalho);
                 document.Add(new Paragraph(new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))));
 
@@ -117,18 +82,6 @@ namespace PrireTro.src.relatorios.cantos
 
                 document.Close();
             }
-        }
-
-        private static PdfPCell CelulaImagem(string caminho)
-        {
-            PdfPCell celula = new PdfPCell { Border = Rectangle.NO_BORDER, VerticalAlignment = Element.ALIGN_MIDDLE };
-            if (File.Exists(caminho))
-            {
-                Image imagem = Image.GetInstance(caminho);
-                imagem.ScaleToFit(80f, 80f);
-                celula.AddElement(imagem);
-            }
-            return celula;
         }
 
         private void InitializeComponent()

@@ -130,7 +130,7 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
 
             List<string> eventos = txtEventos.Lines.Where(l => !string.IsNullOrWhiteSpace(l)).ToList();
             GeradorEscalaMensalCm.GerarEImprimir(escala, ano, mes, eventos, templo.Id);
-            MessageBox.Show($"Escala gravada e PDF salvo em {Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)}.", "OK", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show($"Escala gravada. O PDF da escala é gerado na pasta {Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)}.", "OK", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         // Substitui a escala gravada do mesmo templo e mês.
