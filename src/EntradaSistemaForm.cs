@@ -14,6 +14,7 @@ using PrireTro.src.filiacao;
 using PrireTro.src.modulos.sacramentos.batizados;
 using PrireTro.src.modulos.sacramentos.casamentos;
 using PrireTro.src.mediuns;
+using PrireTro.src.PainelControle;
 using PrireTro.src.relatorios.fichasAutorizacoes;
 using PrireTro.src.usuarios;
 
@@ -30,8 +31,8 @@ namespace PrireTro
 namespace PrireTro
 {
     /// <summary>
-    /// Janela principal, aberta depois da entrada. Mostra quem entrou e, no menu, abre os
-    /// formulários que nenhum outro abre; fechá-la encerra o programa.
+    /// Janela principal, aberta depois da entrada. O painel de controle (ucPainelControle) a ocupa;
+    /// mostra quem entrou e, no menu, abre os formulários que nenhum outro abre; fechá-la encerra o programa.
     /// </summary>
     public class EntradaSistemaForm : Form
     {
@@ -41,6 +42,8 @@ namespace PrireTro
         private ToolStripMenuItem mnuSincronizacao;
         private ProgressBar progressSincronizacao;
         private Label lblSincronizacao;
+        private ucPainelControle painelControle;
+        private ucRelatoriosSacramentos sacramentos;
 
         public EntradaSistemaForm()
         {
@@ -56,14 +59,22 @@ namespace PrireTro
             }
         }
 
-        /// <summary>Mostra os registros de sacramentos; Batizados e Casamentos abrem as suas listas.</summary>
+        /// <summary>
+        /// Mostra os registros de sacramentos abaixo do painel, que continua à vista; Batizados e
+        /// Casamentos abrem as suas listas. Um só controle, criado no primeiro clique.
+        /// </summary>
         private void AbrirRelatoriosSacramentos(object sender, EventArgs e)
         {
-            var sacramentos = new ucRelatoriosSacramentos { Dock = DockStyle.Fill };
-            sacramentos.OnAbrirCertidoesBatismo += (s, a) => AbrirDialogo(ListaBatizados.Criar());
-            sacramentos.OnAbrirCertidoesCasamento += (s, a) => AbrirDialogo(ListaCasamentos.Criar());
-            Controls.Add(sacramentos);
-            sacramentos.BringToFront();
+            if (sacramentos == null)
+            {
+                sacramentos = new ucRelatoriosSacramentos { Dock = DockStyle.Bottom };
+                sacramentos.OnAbrirCertidoesBatismo += (s, a) => AbrirDialogo(ListaBatizados.Criar());
+                sacramentos.OnAbrirCertidoesCasamento += (s, a) => AbrirDialogo(ListaCasamentos.Criar());
+                Controls.Add(sacramentos);
+                // Logo depois do painel na ordem dos controles: fica acima do rodapé e o painel ocupa o resto.
+                Controls.SetChildIndex(sacramentos, Controls.GetChildIndex(painelControle) + 1);
+            }
+            sacramentos.Show();
         }
 
         private void mnuUsuariosNovo_Click(object sender, EventArgs e) => AbrirDialogo(new frmNovoUsuario());
@@ -138,18 +149,6 @@ namespace PrireTro
                             "Sincronização", MessageBoxButtons.OK, resultado.Erros > 0 ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
         }
 
-        private async void mnuVerificarAtualizacao_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                await new AtualizacaoService().VerificarAtualizacaoAsync();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show($"Erro ao verificar atualização:\n{ex.Message}", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void mnuChamadaTodos_Click(object sender, EventArgs e) =>
             GerarChamadaOficial(new frmPdfChamadaOficial(ReportMode.Geral), "ChamadaOficial-Todos.pdf");
 
@@ -208,6 +207,7 @@ namespace PrireTro
             lblUsuarioLogado = new Label();
             progressSincronizacao = new ProgressBar();
             lblSincronizacao = new Label();
+            painelControle = new ucPainelControle();
             SuspendLayout();
             // 
             // menuPrincipal
@@ -229,8 +229,6 @@ namespace PrireTro
             foreach (var servico in ServicosSincronizacao())
                 mnuSincronizacao.DropDownItems.Add(servico.Nome, null, async (s, e) => await SincronizarAsync(servico));
             mnuSincronizacao.DropDownItems.Add("Sincronizar tudo", null, async (s, e) => await SincronizarAsync(ServicosSincronizacao()));
-            var mnuAjuda = new ToolStripMenuItem("Ajuda");
-            mnuAjuda.DropDownItems.Add("Verificar atualização", null, mnuVerificarAtualizacao_Click);
             menuPrincipal.Items.Add(mnuUsuarios);
             menuPrincipal.Items.Add(mnuMediuns);
             menuPrincipal.Items.Add("Arcanos autorizados", null, mnuArcanos_Click);
@@ -239,7 +237,6 @@ namespace PrireTro
             menuPrincipal.Items.Add(mnuChamada);
             menuPrincipal.Items.Add("Cavaleiros", null, mnuCavaleiros_Click);
             menuPrincipal.Items.Add(mnuSincronizacao);
-            menuPrincipal.Items.Add(mnuAjuda);
             menuPrincipal.Items.Add("Sair", null, (s, e) => Close());
             menuPrincipal.Name = "menuPrincipal";
             menuPrincipal.LayoutStyle = ToolStripLayoutStyle.Flow;
@@ -271,13 +268,20 @@ namespace PrireTro
             painelRodape.Height = 32;
             painelRodape.Name = "painelRodape";
             // 
+            // painelControle
+            // 
+            painelControle.Dock = DockStyle.Fill;
+            painelControle.Name = "painelControle";
+            painelControle.OnAbrirRelatoriosSacramentos += AbrirRelatoriosSacramentos;
+            // 
             // EntradaSistemaForm
             // 
             AutoScaleDimensions = new SizeF(7F, 15F);
             AutoScaleMode = AutoScaleMode.Font;
             BackgroundImage = Resources.FundoAgua;
             BackgroundImageLayout = ImageLayout.Stretch;
-            ClientSize = new Size(1000, 650);
+            ClientSize = new Size(1000, 780);
+            Controls.Add(painelControle);
             Controls.Add(painelRodape);
             Controls.Add(menuPrincipal);
             MainMenuStrip = menuPrincipal;

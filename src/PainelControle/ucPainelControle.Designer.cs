@@ -1,3 +1,4 @@
+using System.Drawing;
 namespace PrireTro.src.PainelControle
 {
     partial class ucPainelControle

@@ -126,13 +126,12 @@ public partial class ucPainelControle : UserControl
             // Cria e mostra o novo formulário de forma não-modal,
             // permitindo que o usuário ainda acesse o menu principal.
             var formCantosTrabalhos = new relatorios.preces.frmPreces();
-            // Error text here still names Cantos de Trabalhos even though this opens frmPreces.
             formCantosTrabalhos.Show();
         }
         catch (Exception ex)
         {
             // Captura qualquer erro que possa ocorrer e exibe uma mensagem
-            MessageBox.Show($"Ocorreu um erro ao abrir o formulário Cantos de Trabalhos: {ex.Message}",
+            MessageBox.Show($"Ocorreu um erro ao abrir o formulário Preces: {ex.Message}",
                           "Erro ao Abrir Formulário",
                           MessageBoxButtons.OK,
                           MessageBoxIcon.Error);
@@ -160,13 +159,12 @@ public partial class ucPainelControle : UserControl
             // Cria e mostra o novo formulário de forma não-modal,
             // permitindo que o usuário ainda acesse o menu principal.
             var formCantosTrabalhos = new relatorios.frmEscalas();
-            // Error text here still names Cantos de Trabalhos even though this opens frmEscalas.
             formCantosTrabalhos.Show();
         }
         catch (Exception ex)
         {
             // Captura qualquer erro que possa ocorrer e exibe uma mensagem
-            MessageBox.Show($"Ocorreu um erro ao abrir o formulário Cantos de Trabalhos: {ex.Message}",
+            MessageBox.Show($"Ocorreu um erro ao abrir o formulário Escalas de Trabalhos: {ex.Message}",
                           "Erro ao Abrir Formulário",
                           MessageBoxButtons.OK,
                           MessageBoxIcon.Error);

@@ -62,8 +62,8 @@ namespace PrireTro.src.relatorios
         public static void CriarConteudoPDF(string caminhoArquivo, string titulo, params string[] linhas) =>
             CriarPaginasPDF(caminhoArquivo, titulo, new[] { linhas });
 
-        /// <summary>Uma página por item, cada uma com o cabeçalho e as suas linhas.</summary>
-        public static void CriarPaginasPDF(string caminhoArquivo, string titulo, IEnumerable<string[]> paginas)
+        /// <summary>Uma página por item, cada uma com o cabeçalho, a <paramref name="imagem"/> quando o arquivo existe, e as suas linhas.</summary>
+        public static void CriarPaginasPDF(string caminhoArquivo, string titulo, IEnumerable<string[]> paginas, string imagem = null)
         {
             Document document = new Document(PageSize.A4, 72, 72, 40, 72);
             using (FileStream fs = new FileStream(caminhoArquivo, FileMode.Create))
@@ -84,6 +84,13 @@ namespace PrireTro.src.relatorios
                     cabecalho.AddCell(CelulaImagem(CAMINHO_IMAGEM_LOGOCADGER, "FALTA IMAGEM LOGOCADGER"));
                     document.Add(cabecalho);
                     document.Add(new Paragraph(new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))));
+
+                    if (File.Exists(imagem))
+                    {
+                        Image foto = Image.GetInstance(File.ReadAllBytes(imagem));
+                        foto.ScaleToFit(100f, 130f);
+                        document.Add(foto);
+                    }
 
                     foreach (string linha in linhas)
                         document.Add(new Paragraph(linha, fNormal) { SpacingAfter = 6f });

@@ -160,7 +160,7 @@ namespace PrireTro.Tests
                 principal.Show();
                 principal.Chamar("AbrirRelatoriosSacramentos", principal, EventArgs.Empty);
                 var sacramentos = principal.Controls.OfType<ucRelatoriosSacramentos>().Single();
-                Assert.Equal(DockStyle.Fill, sacramentos.Dock);
+                Assert.Equal(DockStyle.Bottom, sacramentos.Dock);
                 foreach (var (manipulador, titulo) in new[] { ("btnBatismo_Click", "Batizados"), ("btnCasamento_Click", "Casamentos") })
                 {
                     string aberta = null;
