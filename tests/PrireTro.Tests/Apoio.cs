@@ -112,6 +112,13 @@ namespace PrireTro.Tests
             }
             return vistos;
         }
+
+        /// <summary>No SaveFileDialog do Mono: escreve o caminho no campo do nome do arquivo e clica Save.</summary>
+        public static void Salvar(Form janela, string caminho)
+        {
+            janela.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".pdf")).Text = caminho;
+            janela.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        }
     }
 
     public static class Pdf

@@ -26,8 +26,7 @@ namespace PrireTro.Tests
                     selecao.Clicar("BtnOk_Click");
                     return;
                 }
-                janela.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".pdf")).Text = caminho;
-                janela.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                Dialogos.Salvar(janela, caminho);
             });
             Assert.True(File.Exists(caminho), string.Join("; ", vistos));
             return Pdf.Texto(caminho);
