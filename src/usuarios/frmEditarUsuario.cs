@@ -106,6 +106,7 @@ namespace PrireTro.src.usuarios
                     nomeArquivoSalvo = txtUsuario.Text.Trim() + extensao;
 
                     string destino = Path.Combine(@"C:\Devas\imagens\usuarios", nomeArquivoSalvo);
+                    Directory.CreateDirectory(@"C:\Devas\imagens\usuarios");
                     File.Copy(caminhoImagemSelecionada, destino, true);
                     }
                 else

@@ -48,6 +48,7 @@ namespace PrireTro.src.usuarios
                     nomeArquivoImagem = txtUsuarioNovo.Text.Trim() + extensao;
 
                     string destino = Path.Combine(@"C:\Devas\imagens\usuarios", nomeArquivoImagem);
+                    Directory.CreateDirectory(@"C:\Devas\imagens\usuarios");
                     File.Copy(caminhoImagemSelecionada, destino, true);
                 }
 

@@ -7,15 +7,20 @@ using PrireTro.Properties;
 
 namespace PrireTro.Tests
 {
-    /// <summary>Cada teste usa um banco novo numa pasta temporária, com a cultura pt-BR do programa.</summary>
+    /// <summary>
+    /// Cada teste usa um banco novo numa pasta temporária, que é também a pasta atual (onde os
+    /// caminhos C:\Devas\... do programa caem no Linux), com a cultura pt-BR do programa.
+    /// </summary>
     public abstract class TesteComBanco : IDisposable
     {
         protected readonly string Pasta;
+        private readonly string pastaAnterior = Environment.CurrentDirectory;
 
         protected TesteComBanco()
         {
             Pasta = Path.Combine(Path.GetTempPath(), "priretro-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Pasta);
+            Environment.CurrentDirectory = Pasta;
             Settings.Default["CaminhoBanco"] = Path.Combine(Pasta, "cadastro.db");
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
             UsuarioLogado.Nome = "Testador";
@@ -25,6 +30,7 @@ namespace PrireTro.Tests
         public void Dispose()
         {
             SQLiteConnection.ClearAllPools();
+            Environment.CurrentDirectory = pastaAnterior;
             try { Directory.Delete(Pasta, true); } catch (IOException) { }
         }
 
@@ -113,11 +119,18 @@ namespace PrireTro.Tests
             return vistos;
         }
 
-        /// <summary>No SaveFileDialog do Mono: escreve o caminho no campo do nome do arquivo e clica Save.</summary>
-        public static void Salvar(Form janela, string caminho)
+        /// <summary>
+        /// No OpenFileDialog ou SaveFileDialog do Mono: mostra a pasta do arquivo (o diálogo abre na última
+        /// pasta usada, de um teste já apagado, e não confirma numa pasta que não existe), escreve o
+        /// caminho no campo do nome do arquivo e confirma.
+        /// </summary>
+        public static void EscolherArquivo(Form janela, string caminho)
         {
-            janela.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".pdf")).Text = caminho;
-            janela.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            var vista = janela.Controls.Cast<Control>().Single(c => c.GetType().Name == "MWFFileView");
+            vista.GetType().GetMethod("ChangeDirectory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(string) }, null)
+                 .Invoke(vista, new object[] { null, Path.GetDirectoryName(caminho) });
+            janela.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
+            janela.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         }
     }
 

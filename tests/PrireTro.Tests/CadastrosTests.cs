@@ -1,3 +1,4 @@
+using System.Drawing;
 using PrireTro.src.arcanosAutPor;
 using PrireTro.src.chamadaFalanges;
 using PrireTro.src.filiacao;
@@ -23,8 +24,12 @@ namespace PrireTro.Tests
         [Fact]
         public void UsuarioNovoESalvoELidoPeloEditar()
         {
+            string foto = Path.Combine(Pasta, "foto.png");
+            using (var imagem = new Bitmap(30, 40))
+                imagem.Save(foto);
             using (var novo = new frmNovoUsuario())
             {
+                Dialogos.Responder(() => novo.Clicar("btnBuscaFotoNovo_Click"), preencher: janela => Dialogos.EscolherArquivo(janela, foto));
                 novo.Campo<TextBox>("txtNomeNovo").Text = "Maria";
                 novo.Campo<TextBox>("txtUsuarioNovo").Text = "maria";
                 novo.Campo<TextBox>("txtSenhaNovo").Text = "segredo";
@@ -33,10 +38,14 @@ namespace PrireTro.Tests
                 Assert.Contains("Sucesso", Dialogos.Responder(() => novo.Clicar("btnSalvarNovo_Click")).Single());
             }
 
+            Assert.Equal("maria.png", Escalar("SELECT foto FROM usuarios WHERE usuario = 'maria'"));
+            Assert.True(File.Exists(Path.Combine(@"C:\Devas\imagens\usuarios", "maria.png")));
+
             int id = Convert.ToInt32(Escalar("SELECT id FROM usuarios WHERE usuario = 'maria'"));
             using (var editar = new frmEditarUsuario(id))
             {
                 editar.Show();
+                Assert.NotNull(editar.Campo<PictureBox>("picFotoUsuario").Image);
                 Assert.Equal("Maria", editar.Campo<TextBox>("txtNome").Text);
                 Assert.Equal("segredo", editar.Campo<TextBox>("txtSenha").Text);
                 Assert.Equal("Administrador", editar.Campo<ComboBox>("cbBoxNivel").Text);

@@ -15,7 +15,7 @@ namespace PrireTro.Tests
         private string Gerar(Form menu, string manipulador, string nome)
         {
             string caminho = Path.Combine(Pasta, nome);
-            var vistos = Dialogos.Responder(() => menu.Clicar(manipulador), DialogResult.No, janela => Dialogos.Salvar(janela, caminho));
+            var vistos = Dialogos.Responder(() => menu.Clicar(manipulador), DialogResult.No, janela => Dialogos.EscolherArquivo(janela, caminho));
             Assert.Contains("Geração Concluída: PDF gerado com sucesso!\nDeseja abrir o arquivo agora?", vistos);
             return Pdf.Texto(caminho);
         }

@@ -17,7 +17,7 @@ namespace PrireTro.Tests
         private string Gerar(Action acao, string arquivo)
         {
             string caminho = Path.Combine(Pasta, arquivo);
-            var vistos = Dialogos.Responder(acao, DialogResult.No, janela => Dialogos.Salvar(janela, caminho));
+            var vistos = Dialogos.Responder(acao, DialogResult.No, janela => Dialogos.EscolherArquivo(janela, caminho));
             Assert.True(File.Exists(caminho), string.Join("; ", vistos));
             string texto = Pdf.Texto(caminho);
             string paginas = (texto.Split('\f').Length - 1).ToString();

@@ -1,9 +1,13 @@
 using System.Drawing;
+using System.Globalization;
+using System.Text.RegularExpressions;
 using PrireTro.src.PainelControle;
 using PrireTro.src.mediuns;
 using PrireTro.src.relatorios;
 using PrireTro.src.relatorios.carteiras;
 using PrireTro.src.relatorios.desenvolvimento;
+using PrireTro.src.relatorios.devas;
+using PrireTro.src.relatorios.escalas.correnteMestra;
 using PrireTro.src.relatorios.fichasAutorizacoes;
 using PrireTro.src.relatorios.sacramentos;
 
@@ -26,7 +30,7 @@ namespace PrireTro.Tests
                     selecao.Clicar("BtnOk_Click");
                     return;
                 }
-                Dialogos.Salvar(janela, caminho);
+                Dialogos.EscolherArquivo(janela, caminho);
             });
             Assert.True(File.Exists(caminho), string.Join("; ", vistos));
             return Pdf.Texto(caminho);
@@ -87,24 +91,41 @@ namespace PrireTro.Tests
         {
             Executar("INSERT INTO templos (id, nome) VALUES (1, 'Templo Um')");
             Executar("INSERT INTO mediuns (nome, templo_atual, mediunidade, dt_emplacamento, dt_iniciacao, foto) VALUES ('Maria', 1, 1, '01/02/2019', '03/04/2020', '1.png')");
-            string pasta = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Pasta);
-            try
+            Directory.CreateDirectory(CadastroMedium.PastaFotos);
+            using (var foto = new Bitmap(30, 40))
+                foto.Save(Path.Combine(CadastroMedium.PastaFotos, "1.png"));
+            using (var form = new frmCarteirinhas())
             {
-                Directory.CreateDirectory(CadastroMedium.PastaFotos);
-                using (var foto = new Bitmap(30, 40))
-                    foto.Save(Path.Combine(CadastroMedium.PastaFotos, "1.png"));
-                using (var form = new frmCarteirinhas())
-                {
-                    string texto = Gerar(() => form.Clicar("btnCarteiraEmplacamento_Click"), "carteira.pdf");
-                    foreach (string esperado in new[] { "CARTEIRA DE EMPLACAMENTO", "Nome Completo: Maria", "Mediunidade: Apará", "Templo Atual: Templo Um", "01/02/2019", "03/04/2020" })
-                        Assert.Contains(esperado, texto);
-                }
-                Assert.Contains("/Image", File.ReadAllText(Path.Combine(Pasta, "carteira.pdf")));
+                string texto = Gerar(() => form.Clicar("btnCarteiraEmplacamento_Click"), "carteira.pdf");
+                foreach (string esperado in new[] { "CARTEIRA DE EMPLACAMENTO", "Nome Completo: Maria", "Mediunidade: Apará", "Templo Atual: Templo Um", "01/02/2019", "03/04/2020" })
+                    Assert.Contains(esperado, texto);
             }
-            finally
+            Assert.Contains("/Image", File.ReadAllText(Path.Combine(Pasta, "carteira.pdf")));
+        }
+
+        [Fact]
+        public void CalendarioAnualTrazOsDozeMesesComAsLuasCheiasDoAno()
+        {
+            string caminho = Path.Combine(Pasta, "calendario.pdf");
+            using (var painel = new ucPainelControle())
+                Dialogos.Responder(() => painel.Clicar("btnCalendarioAnual_Click"), DialogResult.No, janela =>
+                {
+                    if (janela is frmCalendarioAnual calendario)
+                    {
+                        calendario.Campo<ComboBox>("cmbAno").SelectedItem = 2027;
+                        calendario.Clicar("btnGerar_Click");
+                        return;
+                    }
+                    Dialogos.EscolherArquivo(janela, caminho);
+                });
+
+            var linhas = Pdf.Texto(caminho).Split('\n').Select(l => Regex.Replace(l.Trim(), @"\s+", " ")).ToList();
+            for (int mes = 1; mes <= 12; mes++)
             {
-                Directory.SetCurrentDirectory(pasta);
+                DateTime lua = LuasCheias.ObterLuaCheia(2027, mes);
+                string alaba = string.Join(" ", Enumerable.Range(-3, 7).Select(dia => lua.AddDays(dia).Day.ToString("00")));
+                string nome = CultureInfo.CurrentCulture.DateTimeFormat.GetMonthName(mes);
+                Assert.Contains(linhas, l => l.StartsWith(nome, StringComparison.CurrentCultureIgnoreCase) && l.Contains(alaba));
             }
         }
 

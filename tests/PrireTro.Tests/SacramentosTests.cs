@@ -17,8 +17,6 @@ namespace PrireTro.Tests
             Executar("INSERT INTO templos (id, nome, endereco, numero, bairro, cnpj, lei_util_publica, presidente) VALUES (1, 'PALMAS - TO', 'Rua A', '10', 'Centro', '0', '0', 2)");
         }
 
-        private static IEnumerable<Control> Todos(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => Todos(c).Prepend(c));
-
         private static string Texto(string arquivo) => string.Join(" ", Pdf.Texto(arquivo).Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
 
         /// <summary>Certidão pelo botão da lista: escolhe o templo, dá o arquivo e não abre o PDF; devolve o texto.</summary>
@@ -34,10 +32,7 @@ namespace PrireTro.Tests
                     if (janela is frmListaRegistros escolha)
                         Botao(escolha, "Escolher").PerformClick();
                     else
-                    {
-                        Todos(janela).OfType<ComboBox>().Single(c => c.Text.EndsWith(".pdf")).Text = arquivo;
-                        janela.AcceptButton.PerformClick();
-                    }
+                        Dialogos.EscolherArquivo(janela, arquivo);
                 });
                 Assert.Equal("frmListaRegistros|DialogForm|Geração Concluída", string.Join("|", vistos.Select(v => v.Split(':')[0])));
             }
@@ -126,7 +121,7 @@ namespace PrireTro.Tests
                 Assert.Equal("Clara Noiva", editar.Campo<TextBox>("txtNomeNoiva").Text);
                 Assert.Equal("20/12/2025", editar.Campo<MaskedTextBox>("mtbDataCerimonia").Text);
                 // O botão de PDF do formulário só remete à lista: nenhum "Sucesso" depois do aviso.
-                var vistos = Dialogos.Responder(() => editar.Clicar("btnGerarCertidaoPdf_Click"), preencher: janela => janela.AcceptButton.PerformClick());
+                var vistos = Dialogos.Responder(() => editar.Clicar("btnGerarCertidaoPdf_Click"), preencher: janela => Dialogos.EscolherArquivo(janela, Path.Combine(Pasta, "casamento.pdf")));
                 Assert.Equal("DialogForm|Informação", string.Join("|", vistos.Select(v => v.Split(':')[0])));
                 editar.Campo<TextBox>("txtNomeNoiva").Text = "Clara Noiva Reis";
                 Assert.StartsWith("Sucesso", Salvar(editar, "btnSalvarCasamento_Click"));

@@ -86,26 +86,17 @@ namespace PrireTro.Tests
 
         /// <summary>
         /// Clica num item do menu Sincronização e devolve o resumo mostrado ao fim. O Logger escreve em
-        /// C:\Devas\logs, que no Linux é relativo à pasta atual: a do teste, durante o clique.
+        /// C:\Devas\logs, que no Linux é relativo à pasta atual: a do teste.
         /// </summary>
         private string Sincronizar(EntradaSistemaForm principal, string item)
         {
             var menu = principal.Campo<ToolStripMenuItem>("mnuSincronizacao");
-            string pastaAnterior = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Pasta;
-            try
+            return Dialogos.Responder(() => Esperar(async () =>
             {
-                return Dialogos.Responder(() => Esperar(async () =>
-                {
-                    menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
-                    while (!menu.Enabled)
-                        await Task.Delay(10);
-                })).Single();
-            }
-            finally
-            {
-                Environment.CurrentDirectory = pastaAnterior;
-            }
+                menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+                while (!menu.Enabled)
+                    await Task.Delay(10);
+            })).Single();
         }
 
         [Theory]
