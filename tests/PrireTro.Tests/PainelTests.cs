@@ -16,8 +16,9 @@ namespace PrireTro.Tests
     public class PainelTests : TesteComBanco
     {
         /// <summary>
-        /// Roda a ação; em frmSelecionarMediun escolhe o primeiro templo e o seu primeiro médium, no
-        /// SaveFileDialog do Mono salva em Pasta/arquivo, ao "Deseja abrir" responde Não. Devolve o texto do PDF.
+        /// Roda a ação; em frmSelecionarMediun escolhe o primeiro templo e o seu primeiro médium, em
+        /// frmCalendarioAnual o ano de 2027, no SaveFileDialog do Mono salva em Pasta/arquivo, ao
+        /// "Deseja abrir" responde Não. Devolve o texto do PDF.
         /// </summary>
         private string Gerar(Action acao, string arquivo)
         {
@@ -28,6 +29,12 @@ namespace PrireTro.Tests
                 {
                     selecao.Campo<ComboBox>("cboTemplos").SelectedIndex = 1;
                     selecao.Clicar("BtnOk_Click");
+                    return;
+                }
+                if (janela is frmCalendarioAnual calendario)
+                {
+                    calendario.Campo<ComboBox>("cmbAno").SelectedItem = 2027;
+                    calendario.Clicar("btnGerar_Click");
                     return;
                 }
                 Dialogos.EscolherArquivo(janela, caminho);
@@ -106,20 +113,11 @@ namespace PrireTro.Tests
         [Fact]
         public void CalendarioAnualTrazOsDozeMesesComAsLuasCheiasDoAno()
         {
-            string caminho = Path.Combine(Pasta, "calendario.pdf");
+            string texto;
             using (var painel = new ucPainelControle())
-                Dialogos.Responder(() => painel.Clicar("btnCalendarioAnual_Click"), DialogResult.No, janela =>
-                {
-                    if (janela is frmCalendarioAnual calendario)
-                    {
-                        calendario.Campo<ComboBox>("cmbAno").SelectedItem = 2027;
-                        calendario.Clicar("btnGerar_Click");
-                        return;
-                    }
-                    Dialogos.EscolherArquivo(janela, caminho);
-                });
+                texto = Gerar(() => painel.Clicar("btnCalendarioAnual_Click"), "calendario.pdf");
 
-            var linhas = Pdf.Texto(caminho).Split('\n').Select(l => Regex.Replace(l.Trim(), @"\s+", " ")).ToList();
+            var linhas = texto.Split('\n').Select(l => Regex.Replace(l.Trim(), @"\s+", " ")).ToList();
             for (int mes = 1; mes <= 12; mes++)
             {
                 DateTime lua = LuasCheias.ObterLuaCheia(2027, mes);
