@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -18,6 +19,7 @@ namespace PrireTro.Services
 
         private readonly ProgressBar _progressBar;
         private readonly Label _label;
+        private HashSet<int> _idsDoServico = new HashSet<int>();
         private readonly string _urlApi =
             Properties.Settings.Default.UrlTemplos;
 
@@ -59,6 +61,8 @@ namespace PrireTro.Services
 
                 if (retorno.Status != "ok")
                     throw new Exception("Erro ao receber dados dos templos.");
+
+                _idsDoServico = new HashSet<int>(retorno.Dados.Select(d => d.id));
 
                 // Invoke marshals the change to the UI thread, because after the awaits the loop
                 // may be running on a pool thread. Maximum is the number of records received.
@@ -157,16 +161,15 @@ namespace PrireTro.Services
                         }
                         else
                         {
-                            // Only reached when no row has this id; a row with the same name is
-                            // reused rather than inserted, so an older local copy is kept and not
-                            // duplicated.
+                            // Only reached when no row has this id; a row with the same name whose
+                            // id is not in the service's list is reused rather than inserted, so an
+                            // older local copy is kept and not duplicated.
                             int? idExistentePorNome = null;
 
                             using (var cmdBuscaNome = new SQLiteCommand(@"
                                 SELECT id
                                 FROM templos
                                 WHERE nome = @nome
-                                LIMIT 1
                             ", conn, tran))
                             {
                                 // A null name is searched as an empty string, the same value
@@ -174,11 +177,22 @@ namespace PrireTro.Services
                                 // found again next time.
                                 cmdBuscaNome.Parameters.AddWithValue("@nome", t.nome ?? "");
 
-                                object result = cmdBuscaNome.ExecuteScalar();
-                                // ExecuteScalar gives null when no row matches; DBNull is checked
-                                // as well for a row whose id column is null.
-                                if (result != null && result != DBNull.Value)
-                                    idExistentePorNome = Convert.ToInt32(result);
+                                // DBNull is checked for a row whose id column is null; rows whose
+                                // id belongs to another temple in the service's list are skipped.
+                                using (var reader = cmdBuscaNome.ExecuteReader())
+                                {
+                                    while (reader.Read())
+                                    {
+                                        if (reader.IsDBNull(0))
+                                            continue;
+                                        int idLocal = Convert.ToInt32(reader.GetValue(0));
+                                        if (!_idsDoServico.Contains(idLocal))
+                                        {
+                                            idExistentePorNome = idLocal;
+                                            break;
+                                        }
+                                    }
+                                }
                             }
 
                             if (!idExistentePorNome.HasValue)
