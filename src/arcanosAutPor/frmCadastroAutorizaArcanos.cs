@@ -34,7 +34,7 @@ namespace PrireTro.src.arcanosAutPor
         {
             this.idEdicao = id;
             // Loading runs inside the constructor, before the form is shown, so a missing record
-            // or load error closes a form that was never displayed; callers should check
+            // or load error closes the form as soon as it loads; callers should check
             // DialogResult for Cancel.
             CarregarDadosEdicao();
         }
@@ -64,7 +64,7 @@ namespace PrireTro.src.arcanosAutPor
                             {
                                 MessageBox.Show("Registro não encontrado.", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 this.DialogResult = DialogResult.Cancel;
-                                this.Close();
+                                this.Load += (s, e) => this.Close();
                             }
                         }
                     }
@@ -74,7 +74,7 @@ namespace PrireTro.src.arcanosAutPor
             {
                 MessageBox.Show("Erro ao carregar dados para Edição: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.DialogResult = DialogResult.Cancel;
-                this.Close();
+                this.Load += (s, e) => this.Close();
             }
         }
 
