@@ -39,12 +39,14 @@ namespace PrireTro
 
         public frmPdfChamadaOficial(ReportMode mode)
         {
+            InitializeComponent();
             currentMode = mode;
             selectedContinente = string.Empty;
         }
 
         public frmPdfChamadaOficial(ReportMode mode, string continente)
         {
+            InitializeComponent();
             currentMode = mode;
             selectedContinente = continente;
         }
