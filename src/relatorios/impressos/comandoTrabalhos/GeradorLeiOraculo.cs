@@ -594,10 +594,8 @@ namespace PrireTro.src.relatorios.impressos.comandoTrabalhos
                         Font fonteLinha = fNormal;
 
                         // Once a line starting with OBSERVAÇÕES: is seen, every following line is
-                        // printed in bold until LEMBRETE:, 1. COMANDO: or 2. CORTE: resets the
-                        // state. Headings such as 3. HORÁRIO:, 4. RITUAL: and the 4.x step titles
-                        // do not reset it, so they are printed bold rather than underlined while
-                        // the flag is still on.
+                        // printed in bold until LEMBRETE:, a numbered section heading or a 4.x
+                        // step title resets the state.
                         if (trimmed.StartsWith("OBSERVAÇÕES:", StringComparison.OrdinalIgnoreCase))
                         {
                             emObservacoes = true;
@@ -611,11 +609,18 @@ namespace PrireTro.src.relatorios.impressos.comandoTrabalhos
                             fonteLinha = fSubtitulo;
                         }
                         else if (trimmed.StartsWith("1. COMANDO:", StringComparison.OrdinalIgnoreCase) ||
-                                 trimmed.StartsWith("2. CORTE:", StringComparison.OrdinalIgnoreCase))
+                                 trimmed.StartsWith("2. CORTE:", StringComparison.OrdinalIgnoreCase) ||
+                                 trimmed.StartsWith("3. HORÁRIO:", StringComparison.OrdinalIgnoreCase) ||
+                                 trimmed.StartsWith("4. RITUAL:", StringComparison.OrdinalIgnoreCase))
                         {
                             emObservacoes = false;
                             emLembrete = false;
                             fonteLinha = fSubtitulo;
+                        }
+                        else if (trimmed.StartsWith("4.", StringComparison.OrdinalIgnoreCase))
+                        {
+                            emObservacoes = false;
+                            emLembrete = false;
                         }
 
                         if (emObservacoes)
