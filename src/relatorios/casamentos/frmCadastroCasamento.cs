@@ -108,7 +108,7 @@ namespace PrireTro.src.relatorios.casamentos
                 catch (Exception ex)
                 {
                     MessageBox.Show("Erro ao carregar dados: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.Close();
+                    this.Load += (s, args) => this.Close();
                 }
             }
             else
