@@ -78,6 +78,13 @@ namespace PrireTro.Tests
                 grade.Rows[0].Selected = true;
                 Dialogos.Responder(() => lista.Clicar("BtnExcluirAutorizaArcanos_Click"), DialogResult.Yes);
                 Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM arcanosautpor"));
+
+                // Apagado por outro depois de listado: o Editar só avisa.
+                Executar("INSERT INTO arcanosautpor (autorizou) VALUES ('Mestre Sicrano')");
+                lista.Chamar("CarregarAutorizaArcanos");
+                Executar("DELETE FROM arcanosautpor");
+                grade.Rows[0].Selected = true;
+                Assert.Contains("Aviso: Registro não encontrado.", Dialogos.Responder(() => lista.Clicar("BtnEditarAutorizaArcanos_Click")));
             }
         }
 

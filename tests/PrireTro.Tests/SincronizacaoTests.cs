@@ -41,10 +41,11 @@ namespace PrireTro.Tests
         }
 
         /// <summary>Sobe o stand-in com os dados num arquivo da pasta do teste e aponta as URLs para ele.</summary>
-        private void IniciarServidor(string token = "YOUR_API_TOKEN", string versao = "1.0.0.0")
+        private void IniciarServidor(string token = "YOUR_API_TOKEN", string versao = "1.0.0.0", object[] templos = null)
         {
             string arquivo = Path.Combine(Pasta, "dados.json");
             var dados = new Dictionary<string, object[]>(Dados) { ["verificar_atualizacao.php"] = new object[] { new { versao } } };
+            if (templos != null) dados["enviar_templos.php"] = templos;
             File.WriteAllText(arquivo, JsonConvert.SerializeObject(dados));
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/servidor-sincronizacao/servidor.py"));
             int porta = PortaLivre();
@@ -139,6 +140,24 @@ namespace PrireTro.Tests
                 Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE id = 50"));
                 Assert.Equal("61 3333-0000", Escalar("SELECT telefone1 FROM templos WHERE id = 7 AND nome = 'Templo Aurora'"));
                 Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE sincronizado_em IS NULL"));
+            }
+        }
+
+        [Fact]
+        public void DoisTemplosDeMesmoNomeNoServidorFicamCadaUmComSeuId()
+        {
+            IniciarServidor(templos: new object[] { new { id = 7, nome = "Templo Aurora" }, new { id = 8, nome = "Templo Aurora" } });
+            using (var janela = new Form())
+            {
+                var barra = new ProgressBar();
+                var rotulo = new Label();
+                janela.Controls.Add(barra);
+                janela.Controls.Add(rotulo);
+                janela.Show();
+                for (int vez = 0; vez < 2; vez++)
+                    Esperar(() => new TemplosSyncService(barra, rotulo).SincronizarTemplosAsync());
+
+                Assert.Equal("7,8", Escalar("SELECT group_concat(id) FROM (SELECT id FROM templos ORDER BY id)"));
             }
         }
 
