@@ -34,11 +34,11 @@ namespace PrireTro
                 $"{templo.NomeComCidadeEstado}, {DateTime.Now:dd 'de' MMMM 'de' yyyy}.";
 
             // Busca o Ministro através da associação com o templo.
-            TemplosDAO.ObterTodosComMinistro(out var ministroPorAdjunto);
+            TemplosDAO.ObterTodosComMinistro(out var ministroPorTemplo);
             string ministroResponsavel = "";
             // TryGetValue writes null on a miss. Every temple from the full listing has an entry,
             // with "" when no minister is linked.
-            ministroPorAdjunto.TryGetValue(templo.Id, out ministroResponsavel);
+            ministroPorTemplo.TryGetValue(templo.Id, out ministroResponsavel);
 
             return new DadosTemploCompleto
             {

@@ -50,12 +50,12 @@ namespace PrireTro
     public class TemplosDAO
     {
         // Obtém uma lista completa dos templos e associa o Nome do Ministro atual do Presidente.
-        public static List<TemploInfo> ObterTodosComMinistro(out Dictionary<int, string> ministroPorAdjunto)
+        public static List<TemploInfo> ObterTodosComMinistro(out Dictionary<int, string> ministroPorTemplo)
         {
-            // The out dictionary is keyed by temple id, not adjunct id. It gets one entry per
-            // temple, with "" when no minister resolves. Temples come back ordered by name.
+            // The out dictionary gets one entry per temple, with "" when no minister resolves.
+            // Temples come back ordered by name.
             var temploList = new List<TemploInfo>();
-            ministroPorAdjunto = new Dictionary<int, string>();
+            ministroPorTemplo = new Dictionary<int, string>();
 
             using (var conn = Conexao.ObterConexao())
             {
@@ -102,7 +102,7 @@ namespace PrireTro
                 }
                 // This uses indexer assignment, so a repeated temple id keeps the last value
                 // instead of throwing.
-                ministroPorAdjunto[t.Id] = ministroNome;
+                ministroPorTemplo[t.Id] = ministroNome;
             }
 
             return temploList;

@@ -56,10 +56,8 @@ namespace PrireTro
         {
             // Returns pdfPath on success, and null when no row matches or writing fails. Both null
             // cases have already shown a message box, so callers only test for null.
-            string connectionString = Conexao.Caminho;
-
             DataTable dt = new DataTable();
-            using (var conn = new SQLiteConnection(connectionString))
+            using (var conn = new SQLiteConnection(Conexao.Caminho))
             {
                 conn.Open();
                 // Campos: nome, ministro, idContinente, condicao_chamada, classificacao, ordem
@@ -130,11 +128,11 @@ namespace PrireTro
                 {
                     using (PdfWriter writer = PdfWriter.GetInstance(doc, fs))
                     {
-                        byte[] userPassword = Encoding.Default.GetBytes("SENHA_PROPRIETARIO_AQUI");
+                        byte[] senhaProprietario = Encoding.Default.GetBytes("SENHA_PROPRIETARIO_AQUI");
                         // The first argument is the user password and the second the owner
                         // password. With no user password the file opens without a prompt, and
                         // readers get printing only.
-                        writer.SetEncryption(null, userPassword, PdfWriter.ALLOW_PRINTING, PdfWriter.ENCRYPTION_AES_128);
+                        writer.SetEncryption(null, senhaProprietario, PdfWriter.ALLOW_PRINTING, PdfWriter.ENCRYPTION_AES_128);
 
                         // Must be assigned before doc.Open so that OnOpenDocument runs and creates
                         // the page-total template that every OnEndPage places.
@@ -213,9 +211,9 @@ namespace PrireTro
                         };
                         doc.Add(pTotais);
 
-                        string dataHoraAtual = DateTime.Now.ToString("dd/MM/yyyy");
+                        string dataAtual = DateTime.Now.ToString("dd/MM/yyyy");
                         string horaFormatada = DateTime.Now.ToString("HH:mm:ss");
-                        Paragraph pDataHoraRodape = new Paragraph($"Relatório gerado em {dataHoraAtual} às {horaFormatada} pelo usuário {Environment.UserName}.", FontFactory.GetFont(FontFactory.HELVETICA, 10, BaseColor.BLACK))
+                        Paragraph pDataHoraRodape = new Paragraph($"Relatório gerado em {dataAtual} às {horaFormatada} pelo usuário {Environment.UserName}.", FontFactory.GetFont(FontFactory.HELVETICA, 10, BaseColor.BLACK))
                         {
                             Alignment = Element.ALIGN_LEFT
                         };

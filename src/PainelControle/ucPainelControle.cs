@@ -125,8 +125,8 @@ public partial class ucPainelControle : UserControl
         {
             // Cria e mostra o novo formulário de forma não-modal,
             // permitindo que o usuário ainda acesse o menu principal.
-            var formCantosTrabalhos = new relatorios.preces.frmPreces();
-            formCantosTrabalhos.Show();
+            var formPreces = new relatorios.preces.frmPreces();
+            formPreces.Show();
         }
         catch (Exception ex)
         {
@@ -146,8 +146,7 @@ public partial class ucPainelControle : UserControl
             // cancelling or closing the window does nothing.
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                int ano = frm.AnoSelecionado;
-                GeradorCalendarioAnual.Gerar(ano);
+                GeradorCalendarioAnual.Gerar(frm.AnoSelecionado);
             }
         }
     }
@@ -158,8 +157,8 @@ public partial class ucPainelControle : UserControl
         {
             // Cria e mostra o novo formulário de forma não-modal,
             // permitindo que o usuário ainda acesse o menu principal.
-            var formCantosTrabalhos = new relatorios.frmEscalas();
-            formCantosTrabalhos.Show();
+            var formEscalas = new relatorios.frmEscalas();
+            formEscalas.Show();
         }
         catch (Exception ex)
         {

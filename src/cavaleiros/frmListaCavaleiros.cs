@@ -168,8 +168,7 @@ namespace PrireTro.src.cavaleiros
         {
             // With no records this shows "Página 1 de 0", because paginaAtual is never set below
             // 1.
-            string statusText = $"Página {paginaAtual} de {totalPaginas} - {totalRegistros} Cavaleiros Cadastrados.";
-            lblStatusPagina.Text = statusText;
+            lblStatusPagina.Text = $"Página {paginaAtual} de {totalPaginas} - {totalRegistros} Cavaleiros Cadastrados.";
 
             // Each button pair is enabled only when a move in that direction exists, which keeps
             // paginaAtual between 1 and totalPaginas.
@@ -197,8 +196,7 @@ namespace PrireTro.src.cavaleiros
         {
             if (dgvCavaleiros.SelectedRows.Count > 0)
             {
-                string nomeCavaleiro = dgvCavaleiros.SelectedRows[0].Cells["colCavaleiro"].Value.ToString();
-                txtNomeCavaleiroSelecionado.Text = nomeCavaleiro;
+                txtNomeCavaleiroSelecionado.Text = dgvCavaleiros.SelectedRows[0].Cells["colCavaleiro"].Value.ToString();
             }
             else
             {

@@ -72,7 +72,7 @@ namespace PrireTro.src.mediuns
             "templo_curso7 cbBoxTemploCurso7 lblTemploCurso7"
         };
 
-        // Valores que o primeiro commit não mostra: "Selecione" (0) e os ids que o código testa.
+        // Só "Selecione" (0) e os ids que o código testa; os demais valores não são conhecidos.
         internal static readonly Dictionary<int, string> Trino = new Dictionary<int, string>
         {
             { 0, "Selecione" }, { 6, "Trino 6" }, { 9, "Trino 9" }, { 10, "Trino 10" }, { 12, "Trino 12" }

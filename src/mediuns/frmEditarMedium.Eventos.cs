@@ -74,7 +74,7 @@ namespace PrireTro.src.mediuns
         {
             if (dtCavaleirosOriginal == null) return;
             string filtro = "";
-            // Conforme solicitado: Crente exclui os cavaleiros F…/T… e Sensitivo exclui E…
+            // Crente exclui os cavaleiros F…/T… e Sensitivo exclui E…
             if (mediunidadeId == 1) // Crente
                 filtro = "NOT (cavaleiro LIKE 'F%' OR cavaleiro LIKE 'T%')";
             else if (mediunidadeId == 2) // Sensitivo

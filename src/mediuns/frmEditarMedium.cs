@@ -522,9 +522,8 @@ namespace PrireTro.src.mediuns
                         temMestre = true;
                 }
             }
-            bool deveMostrar = temMestre;
-            cbBoxMestreAfilhado.Visible = deveMostrar;
-            lblMestreAfilhado.Visible = deveMostrar;
+            cbBoxMestreAfilhado.Visible = temMestre;
+            lblMestreAfilhado.Visible = temMestre;
         }
         /// <summary>
         /// Método que carrega no ComboBox "cbBoxEstrela" as opções de estrelas apropriadas

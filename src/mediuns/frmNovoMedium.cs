@@ -150,7 +150,7 @@ namespace PrireTro.src.mediuns
                     CadastroMedium.Id(cbBoxCavaleiro) > 0 ? cbBoxCavaleiro.GetItemText(cbBoxCavaleiro.SelectedItem) : "Não informado";
         }
 
-        /// <summary>O primeiro commit não diz o que mais a troca do templo atual faz; ele só é gravado em templo_atual.</summary>
+        /// <summary>Nada a fazer na troca: o templo atual só é gravado em templo_atual.</summary>
         private void cbBoxTemploAtual_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
