@@ -91,7 +91,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
         /// </summary>
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont(FontFactory.HELVETICA, 11, 1, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, 1, BaseColor.BLUE);
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont(FontFactory.HELVETICA, 11, 1, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, 1, BaseColor.RED);
 
         // Variáveis de controle do Header
         private const string CAMINHO_IMAGEM_SETA = @"C:\Devas\imagens\relatorios\paiSetaBranca.png";
@@ -210,7 +210,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                         // print in blue, "** -" in red, and everything else in fNormal. "*
                         // LEMBRETE:" has no " -" after the asterisk, so it stays normal.
                         if (paragrafo.StartsWith("* -")) { statusFonte = fAzulObservacao; }
-                        if (paragrafo.StartsWith("** -")) { statusFonte = fAzulObservacao2; }
+                        if (paragrafo.StartsWith("** -")) { statusFonte = fVermelhoObservacao; }
                         AdicionarParagrafo(document, paragrafo, statusFonte);
                     }
 
@@ -269,7 +269,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
             p.Add(new Phrase(linhas[0] + "\n", fontTitulo));
             p.Add(new Phrase(linhas[1] + "\n", fontTitulo));
             p.Add(new Phrase(linhas[2] + "\n", fontTitulo));
-            var fLink = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 11, (int)iTextSharp.text.Font.UNDERLINE, BaseColor.BLUE);
+            var fLink = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 11, iTextSharp.text.Font.UNDERLINE, BaseColor.BLUE);
             p.Add(new Phrase(linhas[3], fLink));
             cellC.AddElement(p);
             table.AddCell(cellC);
@@ -355,11 +355,11 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 cb.LineTo(document.PageSize.Width - document.RightMargin, footerY + 12f);
                 cb.Stroke();
 
-                string parte1 = "CadGer Local - Gerado por ";
-                string parte2 = UsuarioLogadoNome;
-                string parte3 = $", em ";
+                string textoGeradoPor = "CadGer Local - Gerado por ";
+                string nomeUsuario = UsuarioLogadoNome;
+                string textoEm = $", em ";
                 // The date is taken each time a page ends, in dd/MM/yyyy form.
-                string parte4 = $"{DateTime.Now:dd/MM/yyyy}";
+                string textoData = $"{DateTime.Now:dd/MM/yyyy}";
 
                 float startX = document.LeftMargin;
 
@@ -367,34 +367,34 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(startX, footerY);
-                cb.ShowText(parte1);
+                cb.ShowText(textoGeradoPor);
                 cb.EndText();
                 // Each segment starts where the previous one ended, measured in the same font and
                 // size. This lets the two-colour footer read as one line. Changing the font or
                 // size in only one place would misalign the pieces.
-                startX += baseFont.GetWidthPoint(parte1, FOOTER_FONT_SIZE);
+                startX += baseFont.GetWidthPoint(textoGeradoPor, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(startX, footerY);
-                cb.ShowText(parte2);
+                cb.ShowText(nomeUsuario);
                 cb.EndText();
-                startX += baseFont.GetWidthPoint(parte2, FOOTER_FONT_SIZE);
+                startX += baseFont.GetWidthPoint(nomeUsuario, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(startX, footerY);
-                cb.ShowText(parte3);
+                cb.ShowText(textoEm);
                 cb.EndText();
-                startX += baseFont.GetWidthPoint(parte3, FOOTER_FONT_SIZE);
+                startX += baseFont.GetWidthPoint(textoEm, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(startX, footerY);
-                cb.ShowText(parte4);
+                cb.ShowText(textoData);
                 cb.EndText();
 
                 string paginaPrefixo = "Página " + displayedPageNumber + " de ";

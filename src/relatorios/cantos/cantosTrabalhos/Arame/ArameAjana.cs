@@ -45,7 +45,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
         private static readonly iTextSharp.text.Font fontTitulo = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
 
 
 
@@ -78,7 +78,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                         // has been written.
                         CriarConteudoPDF(filePath);
 
-                        // 🚨 PERGUNTA SOBRE ABRIR O ARQUIVO (REQUISITO 2)
+                        // 🚨 PERGUNTA SOBRE ABRIR O ARQUIVO
                         if (System.Windows.Forms.MessageBox.Show(
                             "PDF gerado com sucesso!\nDeseja abrir o arquivo agora?",
                             "Geração Concluída",
@@ -170,7 +170,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                         }
                         if (paragrafo.StartsWith("** -"))
                         {
-                            fonteTexto = fAzulObservacao2; // Usa a fonte Vermelha para este parágrafo
+                            fonteTexto = fVermelhoObservacao; // Usa a fonte Vermelha para este parágrafo
                         }
 
                         AdicionarParagrafo(document, paragrafo, fonteTexto);
@@ -301,11 +301,11 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
         {
             Paragraph p = new Paragraph(texto, fonte);
 
-            p.SpacingAfter = (float)10;
+            p.SpacingAfter = 10f;
             // Leading is 1.5 times the font size (16.5 points at 11 points) with no fixed part.
             p.SetLeading(0, 1.5f);
             p.Alignment = Element.ALIGN_JUSTIFIED;
-            p.FirstLineIndent = (float)36;
+            p.FirstLineIndent = 36f;
 
             document.Add(p);
         }
@@ -349,8 +349,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 float textRightEdge = document.Right;
 
                 // --- Desenho da Caixa e Borda ---
-                cb.SetLineWidth((float)0.5);
-                cb.SetGrayStroke((float)0.7); // Cor cinza clara para a borda
+                cb.SetLineWidth(0.5f);
+                cb.SetGrayStroke(0.7f); // Cor cinza clara para a borda
 
                 // Desenha a linha horizontal (borda superior) do campo
                 // Move para o ponto inicial (esquerda + margem)
@@ -445,10 +445,10 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 // writer.PageNumber here is one past the last page; the total uses the same cover
                 // adjustment as the per-page number; the clamp keeps the footer from reading "de
                 // 0" on a document with no counted pages.
-                int currentPage = CoverAdded ? pageNumber - 1 : pageNumber;
+                int totalPaginas = CoverAdded ? pageNumber - 1 : pageNumber;
 
                 // Garante que o total de páginas não seja 0
-                if (currentPage < 1) currentPage = 1;
+                if (totalPaginas < 1) totalPaginas = 1;
 
                 // The template was stamped on every page with no content; writing the total into
                 // it now makes every footer show the final count, e.g. "Página 2 de 3" on page 2
@@ -456,7 +456,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 totalPagesTemplate.BeginText();
                 totalPagesTemplate.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 totalPagesTemplate.SetTextMatrix(0, 0);
-                totalPagesTemplate.ShowText(currentPage.ToString());
+                totalPagesTemplate.ShowText(totalPaginas.ToString());
                 totalPagesTemplate.EndText();
             }
         }

@@ -113,15 +113,14 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
         private static readonly Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
         /// <summary>
-        /// Despite the name, this is the red font used for lines starting "** -".
+        /// The font used for lines starting "** -".
         /// </summary>
-        private static readonly Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+        private static readonly Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
         // --- Método Principal de Entrada ---
         public static void GerarEImprimir()
         {
-            string nomeArquivoPadrao = "Memória e Orientações Promotor no Aramê.pdf";
-            SalvarEPromptAbrir(nomeArquivoPadrao);
+            SalvarEPromptAbrir("Memória e Orientações Promotor no Aramê.pdf");
         }
 
         private static void SalvarEPromptAbrir(string nomeArquivoPadrao)
@@ -223,7 +222,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                         }
                         if (linha.StartsWith("** -"))
                         {
-                            fontToUse = fAzulObservacao2;
+                            fontToUse = fVermelhoObservacao;
                         }
                         AdicionarParagrafo(document, linha, fontToUse);
                     }
@@ -389,12 +388,12 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 cb.Stroke();
 
                 // Gerado por
-                string part1 = "CadGer Local - Gerado por ";
-                string part2 = UsuarioLogadoNome;
-                string part3 = ", em ";
+                string textoGeradoPor = "CadGer Local - Gerado por ";
+                string nomeUsuario = UsuarioLogadoNome;
+                string textoEm = ", em ";
                 // The date is taken each time a page ends, so every page shows the generation
                 // date, not the print date.
-                string part4 = DateTime.Now.ToString("dd/MM/yyyy");
+                string textoData = DateTime.Now.ToString("dd/MM/yyyy");
 
                 float xPosition = document.LeftMargin;
 
@@ -402,34 +401,34 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(xPosition, footerYPosition);
-                cb.ShowText(part1);
+                cb.ShowText(textoGeradoPor);
                 cb.EndText();
                 // Each part is drawn in its own text block to switch colour, so the x position is
                 // advanced by the measured width of the previous part; the widths must use the
                 // same font and size as ShowText or the parts overlap or gap.
-                xPosition += baseFont.GetWidthPoint(part1, FOOTER_FONT_SIZE);
+                xPosition += baseFont.GetWidthPoint(textoGeradoPor, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(xPosition, footerYPosition);
-                cb.ShowText(part2);
+                cb.ShowText(nomeUsuario);
                 cb.EndText();
-                xPosition += baseFont.GetWidthPoint(part2, FOOTER_FONT_SIZE);
+                xPosition += baseFont.GetWidthPoint(nomeUsuario, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(xPosition, footerYPosition);
-                cb.ShowText(part3);
+                cb.ShowText(textoEm);
                 cb.EndText();
-                xPosition += baseFont.GetWidthPoint(part3, FOOTER_FONT_SIZE);
+                xPosition += baseFont.GetWidthPoint(textoEm, FOOTER_FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(xPosition, footerYPosition);
-                cb.ShowText(part4);
+                cb.ShowText(textoData);
                 cb.EndText();
 
                 // Paginação

@@ -56,7 +56,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
         private static readonly iTextSharp.text.Font fAzulObservacao =
             iTextSharp.text.FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
 
-        private static readonly iTextSharp.text.Font fAzulObservacao2 =
+        private static readonly iTextSharp.text.Font fVermelhoObservacao =
             iTextSharp.text.FontFactory.GetFont("Helvetica", 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
 
         #endregion
@@ -172,10 +172,10 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
                             fonteParagrapho = fAzulObservacao;
                         }
                         // This is checked after the blue test, so the "** -" prefix wins and the
-                        // line is drawn in the red font held by fAzulObservacao2.
+                        // line is drawn in the red font held by fVermelhoObservacao.
                         if (paragrafo.StartsWith("** -"))
                         {
-                            fonteParagrapho = fAzulObservacao2;
+                            fonteParagrapho = fVermelhoObservacao;
                         }
 
                         AdicionarParagrafo(document, paragrafo, fonteParagrapho);
@@ -409,17 +409,17 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Arame
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
                 int currentPageNumber = writer.PageNumber - 1;
-                int displayPageNumber = CoverAdded ? (currentPageNumber - 1) : currentPageNumber;
+                int totalPaginas = CoverAdded ? (currentPageNumber - 1) : currentPageNumber;
 
                 // This keeps the total at 1 or more. It matters when CoverAdded would subtract the
                 // only page.
-                if (displayPageNumber < 1) displayPageNumber = 1;
+                if (totalPaginas < 1) totalPaginas = 1;
 
                 // Template armazena APENAS o total de páginas
                 totalPagesTemplate.BeginText();
                 totalPagesTemplate.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 totalPagesTemplate.SetTextMatrix(0, 0);
-                totalPagesTemplate.ShowText(displayPageNumber.ToString());
+                totalPagesTemplate.ShowText(totalPaginas.ToString());
                 totalPagesTemplate.EndText();
             }
         }

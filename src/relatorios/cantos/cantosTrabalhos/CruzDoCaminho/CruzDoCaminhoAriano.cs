@@ -89,17 +89,16 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
         /// <summary>
-        /// Despite its name, this font is red. It is used only for lines starting with "** -".
+        /// Used only for lines starting with "** -".
         /// </summary>
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
         /// <summary>
         /// Shows modal dialogs, so it must be called on the UI (STA) thread.
         /// </summary>
         public static void GerarEImprimir()
         {
-            string nomeArquivoPadrao = "Memória do Ariano na Cruz do Caminho.pdf";
-            SalvarEPromptAbrir(nomeArquivoPadrao);
+            SalvarEPromptAbrir("Memória do Ariano na Cruz do Caminho.pdf");
         }
 
         private static void SalvarEPromptAbrir(string nomeArquivoPadrao)
@@ -210,7 +209,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                         
                         if(text.StartsWith("** -"))
                         {
-                            fontUsar = fAzulObservacao2;
+                            fontUsar = fVermelhoObservacao;
                         }
 
                         AdicionarParagrafo(document, text,  fontUsar);
@@ -394,16 +393,16 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 float currentX = document.LeftMargin; // Começa do lado esquerdo
 
                 // String 1: Texto fixo (Cinza Escuro)
-                string str1 = "CadGer Local - Gerado por "; 
+                string textoGeradoPor = "CadGer Local - Gerado por "; 
                 
                 // String 2: O Nome do Usuário (Azul)
-                string str2 = UsuarioLogadoNome; 
+                string nomeUsuario = UsuarioLogadoNome; 
                 
                 // String 3: Texto e Pontuação (Cinza Escuro)
-                string str3 = ", em ";
+                string textoEm = ", em ";
                 
                 // String 4: A Data de Hoje (Azul)
-                string str4 = DateTime.Now.ToString("dd/MM/yyyy");
+                string textoData = DateTime.Now.ToString("dd/MM/yyyy");
 
                 // The date is taken when each page ends, so pages finished across midnight would
                 // show different dates.
@@ -413,8 +412,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(currentX, footerY);
-                cb.ShowText(str1);
-                currentX += baseFont.GetWidthPoint(str1, FOOTER_FONT_SIZE); // Avança o X
+                cb.ShowText(textoGeradoPor);
+                currentX += baseFont.GetWidthPoint(textoGeradoPor, FOOTER_FONT_SIZE); // Avança o X
 
                 // Each coloured segment is its own text object placed by an absolute
                 // SetTextMatrix. currentX therefore has to advance by each segment's measured
@@ -426,8 +425,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(currentX, footerY);
-                cb.ShowText(str2);
-                currentX += baseFont.GetWidthPoint(str2, FOOTER_FONT_SIZE);
+                cb.ShowText(nomeUsuario);
+                currentX += baseFont.GetWidthPoint(nomeUsuario, FOOTER_FONT_SIZE);
                 
                 cb.EndText();
                 cb.BeginText(); // Continua a escrever na mesma linha
@@ -436,8 +435,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.DARK_GRAY);
                 cb.SetTextMatrix(currentX, footerY);
-                cb.ShowText(str3);
-                currentX += baseFont.GetWidthPoint(str3, FOOTER_FONT_SIZE);
+                cb.ShowText(textoEm);
+                currentX += baseFont.GetWidthPoint(textoEm, FOOTER_FONT_SIZE);
 
                 cb.EndText();
                 cb.BeginText(); // Continua a escrever na mesma linha
@@ -446,7 +445,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 cb.SetFontAndSize(baseFont, FOOTER_FONT_SIZE);
                 cb.SetColorFill(BaseColor.BLUE);
                 cb.SetTextMatrix(currentX, footerY);
-                cb.ShowText(str4);
+                cb.ShowText(textoData);
                 
                 cb.EndText();
 

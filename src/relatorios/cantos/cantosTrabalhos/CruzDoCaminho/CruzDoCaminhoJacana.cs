@@ -101,12 +101,12 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
 
         /// <summary>
         /// Every body font is bold at 11 pt. Only the colour tells the line styles apart, and
-        /// fAzulObservacao2 is red.
+        /// fVermelhoObservacao is red.
         /// </summary>
         private static readonly iTextSharp.text.Font fontTitulo = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
         public static void GerarEImprimir()
         {
@@ -283,15 +283,14 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                 int displayPageNumber = CoverAdded ? physicalPage - 1 : physicalPage;
 
                 // NOVA POSIÇÃO: MAIS PRÓXIMA DA BORDA
-                float footerLineY = document.BottomMargin - 20;
                 float footerY = document.BottomMargin - 20;
                 float pageRightEdge = document.Right;
 
                 cb.SetLineWidth(0.5f);
                 cb.SetGrayStroke(0.7f);
-                cb.MoveTo(document.LeftMargin, footerLineY + 12); // Ajustado para a nova linha
+                cb.MoveTo(document.LeftMargin, footerY + 12); // Ajustado para a nova linha
                 // This ends at 595 − 72 = 523 pt on A4, the same x as document.Right.
-                cb.LineTo(document.PageSize.Width - document.RightMargin, footerLineY + 12);
+                cb.LineTo(document.PageSize.Width - document.RightMargin, footerY + 12);
                 cb.Stroke();
 
                 // TEXTO 1: CadGer Local (Agora PRETO / DARK_GRAY)
@@ -429,7 +428,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                         }
                         if (linha.StartsWith("** -"))
                         {
-                            fonteAtual = fAzulObservacao2;
+                            fonteAtual = fVermelhoObservacao;
                         }
 
                         
@@ -441,11 +440,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
                     }
 
                     // Linha separadora final
-                    var finalSeparator = new LineSeparator(1f, 100f, BaseColor.BLACK, Element.ALIGN_CENTER, -1);
-                    // Creates a chunk element from separator.
-                    Chunk finalLineChunk = new Chunk(finalSeparator);
-                    // Creates the paragraph element.
-                    Paragraph finalLineParagraph = new Paragraph(finalLineChunk);
+                    Paragraph finalLineParagraph = new Paragraph(new Chunk(new LineSeparator(1f, 100f, BaseColor.BLACK, Element.ALIGN_CENTER, -1)));
                     finalLineParagraph.SpacingBefore = 10;
                     document.Add(finalLineParagraph);
 

@@ -59,10 +59,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
 		private static readonly Font fontTitulo = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
 		private static readonly Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
 		private static readonly Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
-		/// <summary>
-		/// Despite the name, this font is red.
-		/// </summary>
-		private static readonly Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+		private static readonly Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
 		private const string CAMINHO_IMAGEM_SETA = @"C:\Devas\imagens\relatorios\paiSetaBranca.png";
 		private const string CAMINHO_IMAGEM_LOGOCADGER = @"C:\Devas\imagens\chamadafalanges\falange_9.png";
@@ -185,7 +182,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.CruzDoCaminho
 
 						if (linha.StartsWith("** -"))
 						{
-							fonteLinha = fAzulObservacao2;
+							fonteLinha = fVermelhoObservacao;
 						}
 
 						AdicionarParagrafo(document, linha, fonteLinha);

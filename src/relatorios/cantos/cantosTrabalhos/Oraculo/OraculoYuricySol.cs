@@ -155,7 +155,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
                         // the array without the other silently drops the images from the PDF.
                         if (linha == "** - Apenas os modelos de Talismãs abaixo pode ser Consagrados e apenas Mestres ou Ninfas Centuriões podem ter seus Talismãs Consagrados.")
                         {
-                            AdicionarParagrafo(document, linha, fAzulObservacao2);
+                            AdicionarParagrafo(document, linha, fVermelhoObservacao);
 
                             // --- TABELA DE TALISMÃ 3 IMAGENS ---
                             var tableTalismas = new PdfPTable(3);
@@ -198,7 +198,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
                         }
                         else if (linha == "** - Caso o Talismã consagrado se quebre ou arrebente a corrente devemos nos desfazer dele e comprarmos outro. Não é necessário consagrar o Talismã novamente. A consagração é dada do plexo da Yuricy para o plexo do Mestre ou Ninfa que esteja recebendo a Consagração, e não no Talismã.")
                         {
-                            AdicionarParagrafo(document, linha, fAzulObservacao2);
+                            AdicionarParagrafo(document, linha, fVermelhoObservacao);
                         }
                         else
                         {
@@ -209,7 +209,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
                             // Checked after "* -" so that "** -" lines end up red; a "** -" line
                             // does not start with "* -", but keeping this order means the
                             // double-asterisk rule always wins if the prefixes ever overlap.
-                            if (linha.StartsWith("** -")) f = fAzulObservacao2;
+                            if (linha.StartsWith("** -")) f = fVermelhoObservacao;
 
                             AdicionarParagrafo(document, linha, f);
                         }
@@ -236,7 +236,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
         private static readonly Font fontTitulo = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
         private static readonly Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
-        private static readonly Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+        private static readonly Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
         private static PdfPTable CriarHeader(Document document)
         {
@@ -344,7 +344,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
 
                 // With a cover page the first physical page is unnumbered, so page 2 prints as
                 // "Página 1"; here CoverAdded is false and numbers match the writer's page count.
-                int realPageNumber = CoverAdded ? ppage - 1 : ppage;
+                int displayPageNumber = CoverAdded ? ppage - 1 : ppage;
                 PdfContentByte cb = writer.DirectContent;
                 // The bottom margin is 72, so the footer baseline sits at 52 points and the
                 // divider line 12 points above it, inside the margin area and clear of the body
@@ -404,7 +404,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Oraculo
                 cb.ShowText(textoData);
                 cb.EndText();
 
-                string textoBase = "Página " + realPageNumber.ToString() + " de ";
+                string textoBase = "Página " + displayPageNumber.ToString() + " de ";
                 float textWidth = baseFontNormal.GetWidthPoint(textoBase, FONT_SIZE);
                 float templateWidth = 40f;
 

@@ -55,7 +55,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         
         private static readonly Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE); // Para o bloco de regras
-        private static readonly Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 10, Font.BOLD, BaseColor.RED); // Para o bloco de regras 2
+        private static readonly Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 10, Font.BOLD, BaseColor.RED); // Para o bloco de regras 2
         
         // --- PONTO DE ENTRADA PÚBLICO ---
         public static void GerarEImprimir()
@@ -141,8 +141,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
                     document.Open();
 
-                    PdfPTable header = CriarHeader(document);
-                    document.Add(header);
+                    document.Add(CriarHeader(document));
                     
                     Paragraph separador = new Paragraph(new Chunk(new LineSeparator(1f, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1)));
                     separador.SpacingAfter = 5;
@@ -167,7 +166,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         // -", so both checks are independent for the current text.
                         if (linha.StartsWith("** -"))
                         {
-                            fonteParaAplicar = fAzulObservacao2;
+                            fonteParaAplicar = fVermelhoObservacao;
                         }
                         
                         AdicionarParagrafo(document, linha, fonteParaAplicar);

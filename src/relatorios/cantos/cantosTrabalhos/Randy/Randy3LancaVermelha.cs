@@ -48,7 +48,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         private static readonly Font fontTitulo = FontFactory.GetFont("Helvetica-Bold", 14, BaseColor.BLACK);
         private static readonly Font fNormal = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.BLUE);
-        private static readonly Font fAzulObservacao2 = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
+        private static readonly Font fVermelhoObservacao = FontFactory.GetFont("Helvetica", 11, Font.BOLD, BaseColor.RED);
 
         /// <summary>
         /// Entry point called from the UI thread. It asks for a path, writes the PDF and offers to
@@ -165,7 +165,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         }
                         if (paragrafo.StartsWith("** -"))
                         {
-                            f = fAzulObservacao2;
+                            f = fVermelhoObservacao;
                         }
                         AdicionarParagrafo(document, paragrafo, f);
                     }
@@ -382,14 +382,14 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             {
                 int currentPageNum = writer.PageNumber - 1;
                 // Same cover offset as OnEndPage, so the total matches the page numbers shown.
-                int pageNum = CoverAdded ? currentPageNum - 1 : currentPageNum;
-                if (pageNum < 1) pageNum = 1;
+                int totalPaginas = CoverAdded ? currentPageNum - 1 : currentPageNum;
+                if (totalPaginas < 1) totalPaginas = 1;
 
                 templateTotal.BeginText();
                 templateTotal.SetFontAndSize(baseFontNormal, FONT_SIZE);
                 templateTotal.SetColorFill(corCinza);
                 templateTotal.SetTextMatrix(0, 0);
-                templateTotal.ShowText(pageNum.ToString());
+                templateTotal.ShowText(totalPaginas.ToString());
                 templateTotal.EndText();
             }
         }

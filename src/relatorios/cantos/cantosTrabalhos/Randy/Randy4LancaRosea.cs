@@ -49,7 +49,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         private static readonly Font fontTitulo = iTextSharp.text.FontFactory.GetFont("Helvetica-Bold", 14f, iTextSharp.text.BaseColor.BLACK);
         private static readonly Font fNormal = iTextSharp.text.FontFactory.GetFont("Helvetica", 11f, 1, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = iTextSharp.text.FontFactory.GetFont("Helvetica", 11f, 1, BaseColor.BLUE);
-        private static readonly Font fAzulObservacao2 = iTextSharp.text.FontFactory.GetFont("Helvetica", 11f, 1, BaseColor.RED);
+        private static readonly Font fVermelhoObservacao = iTextSharp.text.FontFactory.GetFont("Helvetica", 11f, 1, BaseColor.RED);
 
 
         public static void GerarEImprimir()
@@ -161,7 +161,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
                         if (texto.StartsWith("** -"))
                         {
-                            font = fAzulObservacao2;
+                            font = fVermelhoObservacao;
                         }
 
                         AdicionarParagrafo(document, texto, font);
@@ -306,7 +306,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
                 // With a cover, the page after it is numbered 1, so physical page 3 shows "Página
                 // 2".
-                int paginaReal = CoverAdded ? (pagina - 1) : pagina;
+                int paginaExibida = CoverAdded ? (pagina - 1) : pagina;
                 PdfContentByte cb = writer.DirectContent;
 
                 // The footer baseline sits 20 points below the bottom margin, so with the 72-point
@@ -372,7 +372,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                 cb.EndText();
 
                 // 3. Lado direito: "Página X de " seguido do espaço reservado ao total de páginas
-                string textoLegenda = "Página " + paginaReal + " de ";
+                string textoLegenda = "Página " + paginaExibida + " de ";
                 float larguraTextoLegenda = baseFontNormal.GetWidthPoint(textoLegenda, FONT_SIZE);
                 float espacoNumeroReserva = 40f;
 

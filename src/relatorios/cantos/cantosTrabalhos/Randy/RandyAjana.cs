@@ -54,7 +54,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         /// </summary>
         private static readonly iTextSharp.text.Font fNormal = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE); // Para usar Privilegios de Azul em PDF;
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED); // Para usar Privilegios de Vermelho em PDF;
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED); // Para usar Privilegios de Vermelho em PDF;
 
         // *****************************************************************
         // Método Principal: Exibe a caixa de diálogo de salvamento, gera e exibe a mensagem de prompt.
@@ -145,12 +145,9 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             // original message text.
             try
             {
-                // Define o caminho para salvar o PDF - USANDO O CAMINHO DINÂMICO
-                string path = caminhoArquivo;
-
                 // FileMode.Create replaces an existing file at the chosen path. If the file is
                 // open elsewhere, the error is reported through the catch below.
-                using (FileStream fs = new FileStream(path, FileMode.Create))
+                using (FileStream fs = new FileStream(caminhoArquivo, FileMode.Create))
                 {
                     // The writer must be tied to the document before Open so that the page events
                     // below receive OnOpenDocument.
@@ -206,7 +203,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         if (linha.StartsWith("** -"))
                         {
                             // Red marks the lines that begin with "** -".
-                            fonteAtual = fAzulObservacao2;
+                            fonteAtual = fVermelhoObservacao;
                         }
 
                         // Each line is added as its own paragraph, with the same spacing and

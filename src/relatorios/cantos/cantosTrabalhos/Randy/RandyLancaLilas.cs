@@ -51,7 +51,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         /// <summary>
         /// The red note is 9 points, smaller than in RandyAjana.
         /// </summary>
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 9, iTextSharp.text.Font.BOLD, BaseColor.RED); // Para usar Privilegios de Vermelho em PDF;
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.FontFactory.HELVETICA, 9, iTextSharp.text.Font.BOLD, BaseColor.RED); // Para usar Privilegios de Vermelho em PDF;
 
         // *****************************************************************
         // Método Principal: Exibe a caixa de diálogo de salvamento, gera e exibe a mensagem de prompt.
@@ -138,11 +138,8 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
             // Exceptions are rethrown as a plain Exception carrying only the message text.
             try
             {
-                // Define o caminho para salvar o PDF - USANDO O CAMINHO DINÂMICO
-                string path = caminhoArquivo;
-
                 // FileMode.Create overwrites an existing file at the chosen path.
-                using (FileStream fs = new FileStream(path, FileMode.Create))
+                using (FileStream fs = new FileStream(caminhoArquivo, FileMode.Create))
                 {
                     // The writer must be tied to the document before Open so the events receive
                     // OnOpenDocument.
@@ -191,7 +188,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         // matter.
                         if (linha.StartsWith("** -"))
                         {
-                            fonteAtual = fAzulObservacao2;
+                            fonteAtual = fVermelhoObservacao;
                         }
 
                         // Every line uses the same spacing, indent and justification.

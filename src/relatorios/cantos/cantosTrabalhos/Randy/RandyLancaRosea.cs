@@ -41,7 +41,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         private static readonly iTextSharp.text.Font fontTitulo = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 14, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont(FontFactory.HELVETICA, 10, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont(FontFactory.HELVETICA, 10, iTextSharp.text.Font.BOLD, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 10, iTextSharp.text.Font.BOLD, BaseColor.RED);
 
         // Gerar e imprimir PDF
         public static void GerarEImprimir()
@@ -191,7 +191,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         // the 10 pt bold black fNormal.
                         if (linha.StartsWith("** -"))
                         {
-                            fontToUse = fAzulObservacao2; // Vermelho e negrito
+                            fontToUse = fVermelhoObservacao; // Vermelho e negrito
                         }
                         // Adicionar a linha com a fonte correta
                         AdicionarParagrafo(document, linha, fontToUse);

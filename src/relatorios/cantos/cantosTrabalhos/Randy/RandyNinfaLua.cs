@@ -41,7 +41,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         /// </summary>
         private static readonly Font fNormal = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
         private static readonly Font fAzulObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
-        private static readonly Font fAzulObservacao2 = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
+        private static readonly Font fVermelhoObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
 
         /// <summary>
         /// These are fixed absolute paths on the local disk. When a file is missing, the header
@@ -57,8 +57,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         {
             // This is only the name suggested in the dialog. The user can change both the folder
             // and the name before saving.
-            string nomeArquivoPadrao = "Memória Ninfa Lua Lilás no Randy.pdf";
-            SalvarEPromptAbrir(nomeArquivoPadrao);
+            SalvarEPromptAbrir("Memória Ninfa Lua Lilás no Randy.pdf");
         }
 
         private static void SalvarEPromptAbrir(string nomeArquivoPadrao)
@@ -173,7 +172,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         }
                         if (linha.StartsWith("** -"))
                         {
-                            fonteParaAdicionar = fAzulObservacao2;
+                            fonteParaAdicionar = fVermelhoObservacao;
                         }
 
                         AdicionarParagrafo(document, linha, fonteParaAdicionar);

@@ -38,7 +38,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         /// </summary>
         private static readonly iTextSharp.text.Font fNormal = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLACK);
         private static readonly iTextSharp.text.Font fAzulObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.BLUE);
-        private static readonly iTextSharp.text.Font fAzulObservacao2 = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
+        private static readonly iTextSharp.text.Font fVermelhoObservacao = FontFactory.GetFont(FontFactory.HELVETICA, 11, iTextSharp.text.Font.BOLD, BaseColor.RED);
 
         private const string CAMINHO_IMAGEM_SETA = @"C:\Devas\imagens\relatorios\paiSetaBranca.png";
         /// <summary>
@@ -51,8 +51,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
         {
             // This is only the name suggested in the dialog. The user can change both the folder
             // and the name before saving.
-            string nomeArquivoPadrao = "Memória Ninfa Sol Randy.pdf";
-            SalvarEPromptAbrir(nomeArquivoPadrao);
+            SalvarEPromptAbrir("Memória Ninfa Sol Randy.pdf");
         }
 
         private static void SalvarEPromptAbrir(string nomeArquivoPadrao)
@@ -165,7 +164,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                         }
                         if (linha.StartsWith("** -"))
                         {
-                            fonteParaAdicionar = fAzulObservacao2;
+                            fonteParaAdicionar = fVermelhoObservacao;
                         }
 
                         AdicionarParagrafo(document, linha, fonteParaAdicionar);
@@ -299,9 +298,6 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
                 if (CoverAdded && paginaReal == 1) return;
 
                 PdfContentByte cb = writer.DirectContent;
-                // This local constant hides the field of the same name. Both are 9, so changing
-                // only one of them would make the footer fonts and the total differ in size.
-                const float FONT_SIZE = 9;
                 // With the bottom margin at 40, the footer baseline is 20 points above the page
                 // edge and the rule is at 32.
                 float bottomPos = document.BottomMargin - 20;

@@ -178,8 +178,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.Randy
 
                     document.Open();
 
-                    PdfPTable headerTable = CriarHeader(document);
-                    document.Add(headerTable);
+                    document.Add(CriarHeader(document));
 
                     Paragraph headerSeparatorAfter = new Paragraph(
                         new Chunk(new LineSeparator(1, 100, BaseColor.BLACK, Element.ALIGN_CENTER, -1))

@@ -73,9 +73,7 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 sfd.Filter = "Arquivos PDF (*.pdf)|*.pdf";
                 sfd.Title = "Salvar Memória do Dirigente no Sanday Cura";
 
-                DialogResult result = sfd.ShowDialog();
-
-                if(result == DialogResult.OK)
+                if(sfd.ShowDialog() == DialogResult.OK)
                 {
                     string caminhoArquivo = sfd.FileName;
 
@@ -328,11 +326,11 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 cb.Stroke();
 
                 // 1) Texto "Gerado por" + Nome (Azul Itálico) + "em" + Data/Hora
-                string txt1 = "Gerado por ";
+                string txtGeradoPor = "Gerado por ";
                 // A null or blank name is replaced by "Usuário", so the footer never shows an
                 // empty gap between "Gerado por" and "em".
                 string txtUser = string.IsNullOrWhiteSpace(UsuarioLogado) ? "Usuário" : this.UsuarioLogado;
-                string txt1b = " em ";
+                string txtEm = " em ";
                 // Read again for each page, so a document that crosses a minute boundary can show
                 // different times on different pages.
                 string txtData = DateTime.Now.ToString("dd/MM/yyyy HH:mm");
@@ -344,13 +342,13 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 cb.SetFontAndSize(baseFontNormal, FONT_SIZE);
                 cb.SetColorFill(corCinza);
                 cb.SetTextMatrix(xAtual, footerY);
-                cb.ShowText(txt1);
+                cb.ShowText(txtGeradoPor);
                 cb.EndText();
 
                 // Each footer segment starts where the previous one ended. Its width is measured
                 // with the same font and size used to draw it, so changing either one without the
                 // other makes the pieces overlap or leave gaps.
-                xAtual += baseFontNormal.GetWidthPoint(txt1, FONT_SIZE);
+                xAtual += baseFontNormal.GetWidthPoint(txtGeradoPor, FONT_SIZE);
 
                 // 1.2) Nome do Usuário (Itálico, Azul)
                 cb.BeginText();
@@ -367,10 +365,10 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 cb.SetFontAndSize(baseFontNormal, FONT_SIZE);
                 cb.SetColorFill(corCinza);
                 cb.SetTextMatrix(xAtual, footerY);
-                cb.ShowText(txt1b);
+                cb.ShowText(txtEm);
                 cb.EndText();
 
-                xAtual += baseFontNormal.GetWidthPoint(txt1b, FONT_SIZE);
+                xAtual += baseFontNormal.GetWidthPoint(txtEm, FONT_SIZE);
 
                 // 1.4) Data/Hora (Itálico, Azul)
                 cb.BeginText();

@@ -319,14 +319,14 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 cb.LineTo(document.PageSize.Width - document.RightMargin, yPos + 12);
                 cb.Stroke();
 
-                string p1 = "Gerado por ";
+                string textoGeradoPor = "Gerado por ";
                 // A blank or whitespace user name falls back to "Usuário", so the sentence never
                 // has a gap.
-                string p2 = string.IsNullOrWhiteSpace(UsuarioLogado) ? "Usuário" : UsuarioLogado;
-                string p3 = " em ";
+                string nomeUsuario = string.IsNullOrWhiteSpace(UsuarioLogado) ? "Usuário" : UsuarioLogado;
+                string textoEm = " em ";
                 // The timestamp is taken again on each page, so a long document could show
                 // different minutes on different pages.
-                string p4 = DateTime.Now.ToString("dd/MM/yyyy HH:mm");
+                string textoData = DateTime.Now.ToString("dd/MM/yyyy HH:mm");
 
                 float x = document.LeftMargin;
 
@@ -334,35 +334,35 @@ namespace PrireTro.src.relatorios.cantos.cantosTrabalhos.SandayCura
                 cb.SetFontAndSize(baseFontNormal, FONT_SIZE);
                 cb.SetColorFill(corCinza);
                 cb.SetTextMatrix(x, yPos);
-                cb.ShowText(p1);
+                cb.ShowText(textoGeradoPor);
                 cb.EndText();
                 // Each piece is drawn as its own text block so the font and colour can change
                 // between pieces. x moves forward by the measured width of each piece so they sit
                 // end to end. The measurement must use the same font and size the piece was drawn
                 // with.
-                x += baseFontNormal.GetWidthPoint(p1, FONT_SIZE);
+                x += baseFontNormal.GetWidthPoint(textoGeradoPor, FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFontItalic, FONT_SIZE);
                 cb.SetColorFill(corAzul);
                 cb.SetTextMatrix(x, yPos);
-                cb.ShowText(p2);
+                cb.ShowText(nomeUsuario);
                 cb.EndText();
-                x += baseFontItalic.GetWidthPoint(p2, FONT_SIZE);
+                x += baseFontItalic.GetWidthPoint(nomeUsuario, FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFontNormal, FONT_SIZE);
                 cb.SetColorFill(corCinza);
                 cb.SetTextMatrix(x, yPos);
-                cb.ShowText(p3);
+                cb.ShowText(textoEm);
                 cb.EndText();
-                x += baseFontNormal.GetWidthPoint(p3, FONT_SIZE);
+                x += baseFontNormal.GetWidthPoint(textoEm, FONT_SIZE);
 
                 cb.BeginText();
                 cb.SetFontAndSize(baseFontItalic, FONT_SIZE);
                 cb.SetColorFill(corAzul);
                 cb.SetTextMatrix(x, yPos);
-                cb.ShowText(p4);
+                cb.ShowText(textoData);
                 cb.EndText();
 
                 string textoPagina = $"Página {numeroExibido} de ";
