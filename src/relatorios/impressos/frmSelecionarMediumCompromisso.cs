@@ -202,8 +202,7 @@ namespace PrireTro.src.relatorios.impressos
                     {
                         // Any failure here, including the output file being open elsewhere, is
                         // reported and the success and open prompts are skipped.
-                        CompromissoElevacaoPdfGenerator gerador = new CompromissoElevacaoPdfGenerator();
-                        gerador.Gerar(caminhoSalvo, listaMediunsParaPdf);
+                        new CompromissoElevacaoPdfGenerator().Gerar(caminhoSalvo, listaMediunsParaPdf);
 
                         MessageBox.Show(
                             $"Compromisso de Elevação gerado com sucesso em:\n{caminhoSalvo}",

@@ -287,8 +287,7 @@ namespace PrireTro.src.relatorios.impressos.comandoTrabalhos
             // lines. With the current three-line title, it is the third line.
             if (linhasTitulo.Length > 2)
             {
-                string linkLimpo = linhasTitulo[linhasTitulo.Length - 1];
-                Paragraph pLink = new Paragraph(linkLimpo, fontLink) // Usa fontLink
+                Paragraph pLink = new Paragraph(linhasTitulo[linhasTitulo.Length - 1], fontLink) // Usa fontLink
                 {
                     Alignment = Element.ALIGN_CENTER,
                     SpacingAfter = 0,

@@ -369,11 +369,11 @@ namespace PrireTro.src.relatorios.impressos.comandoTrabalhos
             public override void OnCloseDocument(PdfWriter writer, Document document)
             {
                 // calcula página documental considerando capa articulada
-                int numeroPaginaAtual = writer.PageNumber - 1; // paginações inclusas (inclui capa se adicionada); ao fechar, PageNumber já aponta para a página seguinte à última
+                int totalPaginas = writer.PageNumber - 1; // paginações inclusas (inclui capa se adicionada); ao fechar, PageNumber já aponta para a página seguinte à última
                 // The total matches the physical page count unless CoverAdded is set, in which
                 // case the cover is left out. It is clamped to at least 1, so an empty or
                 // cover-only document still reads "1".
-                int totalDocumento = (CoverAdded) ? numeroPaginaAtual - 1 : numeroPaginaAtual; // no estilo articulado a página da capa física não é contada na paginação do documento
+                int totalDocumento = (CoverAdded) ? totalPaginas - 1 : totalPaginas; // no estilo articulado a página da capa física não é contada na paginação do documento
                 if (totalDocumento < 1) totalDocumento = 1;
 
                 templateTotal.BeginText();
