@@ -346,7 +346,7 @@ namespace PrireTro.src.relatorios.batisterios
             if (string.IsNullOrEmpty(txtDataBatismoExtenso.Text)) throw new Exception("A Data do Batismo (Registro) é obrigatória.");
             if (string.IsNullOrEmpty(cbBoxUfNascimento.Text)) throw new Exception("O campo Estado de Nascimento é obrigatório.");
 
-            Batisterio certidao = new Batisterio
+            return new Batisterio
             {
                 Id = idRegistro,
 
@@ -383,8 +383,6 @@ namespace PrireTro.src.relatorios.batisterios
                 UsuarioLogado = txtNomeUsuarioLogado.Text.Trim(),
                 DataAtualizacao = DateTime.Now
             };
-
-            return certidao;
         }
 
         #endregion

@@ -130,14 +130,14 @@ namespace PrireTro.src.relatorios.casamentos
             txtFolha.Text = certidao.FolhaNumero;
             txtOrdem.Text = certidao.OrdemNumero;
             // Data de Registro: usa DataCerimonia.
-            mtbDataRegistro.Text = Convert.ToDateTime(certidao.DataCerimonia).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            mtbDataRegistro.Text = certidao.DataCerimonia.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             // Preenche os campos de Mestre (Noivo)
             txtNomeNoivo.Text = certidao.MestreNome;
             txtCidadeNascimentoNoivo.Text = certidao.MestreCidadeNascimento;
             // The stored state must match one of the names in Estados exactly. Otherwise no item
             // gets selected, and a later save fails the required-state check.
             cbBoxUfNascimentoNoivo.SelectedItem = certidao.MestreEstadoNascimento;
-            mtbNascimentoNoivo.Text = Convert.ToDateTime(certidao.MestreDataNascimento).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            mtbNascimentoNoivo.Text = certidao.MestreDataNascimento.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             txtNomePaiNoivo.Text = certidao.MestrePai;
             txtNomeMaeNoivo.Text = certidao.MestreMae;
 
@@ -145,7 +145,7 @@ namespace PrireTro.src.relatorios.casamentos
             txtNomeNoiva.Text = certidao.NinfaNome;
             txtCidadeNascimentoNoiva.Text = certidao.NinfaCidadeNascimento;
             cbBoxUfNascimentoNoiva.SelectedItem = certidao.NinfaEstadoNascimento;
-            mtbNascimentoNoiva.Text = Convert.ToDateTime(certidao.NinfaDataNascimento).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            mtbNascimentoNoiva.Text = certidao.NinfaDataNascimento.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             txtNomePaiNoiva.Text = certidao.NinfaPai;
             txtNomeMaeNoiva.Text = certidao.NinfaMae;
 
@@ -167,7 +167,7 @@ namespace PrireTro.src.relatorios.casamentos
 
             // Outros
             txtObservacoes.Text = certidao.Observacoes;
-            mtbDataAtualizacao.Text = Convert.ToDateTime(certidao.RegistroAtualizadoEm).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            mtbDataAtualizacao.Text = certidao.RegistroAtualizadoEm.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             txtNomeUsuarioLogado.Text = certidao.UsuarioAtualizacao;
 
             // Dispara a validação para preencher o campo de extenso
@@ -279,10 +279,10 @@ namespace PrireTro.src.relatorios.casamentos
 
             if (restante == 0) return resultado.Trim();
 
-            string preposicao = "";
+            string complemento = "";
             if (restante < 100)
             {
-                preposicao = " e " + ConverterDezena(restante);
+                complemento = " e " + ConverterDezena(restante);
             }
             else
             {
@@ -291,15 +291,15 @@ namespace PrireTro.src.relatorios.casamentos
                 // before ConverterCentena.
                 if (restante % 100 == 0 && centenaRestante == 1)
                 {
-                    preposicao = " e cem";
+                    complemento = " e cem";
                 }
                 else
                 {
-                    preposicao = " " + ConverterCentena(restante);
+                    complemento = " " + ConverterCentena(restante);
                 }
             }
 
-            return (resultado + preposicao).Trim();
+            return (resultado + complemento).Trim();
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace PrireTro.src.relatorios.casamentos
                 // Nome sugerido do arquivo
                 string nomeArquivo = $"CertidaoCasamento_{certidao.MestreNome.Replace(" ", "_")}_{certidao.NinfaNome.Replace(" ", "_")}_{certidao.DataCerimonia:yyyyMMdd}.pdf";
 
-                // 3. Usar SaveFileDialog para escolher o local (User Story)
+                // 3. Usar SaveFileDialog para escolher o local
                 using (SaveFileDialog sfd = new SaveFileDialog())
                 {
                     sfd.Filter = "Arquivo PDF (*.pdf)|*.pdf";

@@ -534,9 +534,7 @@ namespace PrireTro.src.relatorios.devas
                     // UseShellExecute = true lets Windows open the .pdf with its associated
                     // viewer. On .NET 8 the default is false, and starting a non-executable file
                     // would then fail.
-                    var psi = new ProcessStartInfo { FileName = dlg.FileName, UseShellExecute = true };
-
-                    Process.Start(psi);
+                    Process.Start(new ProcessStartInfo { FileName = dlg.FileName, UseShellExecute = true });
                 }
             }
             catch (Exception ex)
@@ -811,7 +809,7 @@ namespace PrireTro.src.relatorios.devas
             doc.Add(t);
         }
 
-        // Esta assinatura AGORA permite “null” para as colunas iniciais:
+        // Esta assinatura permite “null” para as colunas iniciais:
         private static void AdicionarLinhaMes(
             PdfPTable tabela,
             string nomeMes,
@@ -868,8 +866,7 @@ namespace PrireTro.src.relatorios.devas
             // Colunas 5–11: ALABÁ — sempre 7 colunas
             for (int i = 0; i < 7; i++)
             {
-                string valor = alaba[i];
-                PdfPCell cAl = new PdfPCell(new Phrase(valor, fontCelula)) { HorizontalAlignment = Element.ALIGN_CENTER };
+                PdfPCell cAl = new PdfPCell(new Phrase(alaba[i], fontCelula)) { HorizontalAlignment = Element.ALIGN_CENTER };
                 // Index 3 is the centre of [d−3 … d+3], which is the full-moon day itself.
                 if (i == 3)
                 {
@@ -895,15 +892,15 @@ namespace PrireTro.src.relatorios.devas
         /// </summary>
         private static string[] MontarAlabaParaLua(DateTime luaCheia)
         {
-            string[] vec = new string[7];
+            string[] dias = new string[7];
             // “luaCheia.DayOfWeek” não importa: sempre geramos [d−3, d−2, d−1, d, d+1, d+2, d+3]
             for (int i = -3; i <= 3; i++)
             {
                 DateTime dt = luaCheia.AddDays(i);
                 // "00" formatting keeps every ALABÁ cell two characters wide.
-                vec[i + 3] = dt.Day.ToString("00");
+                dias[i + 3] = dt.Day.ToString("00");
             }
-            return vec;
+            return dias;
         }
 
         // Método que retorna, em um mes e ano, a lista de luas cheias (cada qual um DateTime ) daquele mês, se houver.

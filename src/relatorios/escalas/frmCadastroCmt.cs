@@ -21,9 +21,9 @@ namespace PrireTro.src.relatorios.escalas
         private PictureBox picImagemCmt;
         private CheckBox chkAtivo;
         private TextBox txtNomeCompleto;
-        private Label lblNomeDevas;
+        private Label lblNomeCompleto;
         private Label lblTitulo;
-        private Label label1;
+        private Label lblNomeExibicao;
         private TextBox txtNomeExibicao;
         private TextBox txtId;
 
@@ -182,9 +182,9 @@ namespace PrireTro.src.relatorios.escalas
             picImagemCmt = new PictureBox();
             chkAtivo = new CheckBox();
             txtNomeCompleto = new TextBox();
-            lblNomeDevas = new Label();
+            lblNomeCompleto = new Label();
             lblTitulo = new Label();
-            label1 = new Label();
+            lblNomeExibicao = new Label();
             txtNomeExibicao = new TextBox();
             txtId = new TextBox();
             ((System.ComponentModel.ISupportInitialize)picImagemCmt).BeginInit();
@@ -244,17 +244,17 @@ namespace PrireTro.src.relatorios.escalas
             txtNomeCompleto.Size = new Size(296, 23);
             txtNomeCompleto.TabIndex = 0;
             // 
-            // lblNomeDevas
+            // lblNomeCompleto
             // 
-            lblNomeDevas.AutoSize = true;
-            lblNomeDevas.BackColor = Color.Transparent;
-            lblNomeDevas.BorderStyle = BorderStyle.Fixed3D;
-            lblNomeDevas.Font = new Font("Segoe UI", 9F, FontStyle.Bold);
-            lblNomeDevas.Location = new Point(15, 80);
-            lblNomeDevas.Name = "lblNomeDevas";
-            lblNomeDevas.Size = new Size(106, 17);
-            lblNomeDevas.TabIndex = 7;
-            lblNomeDevas.Text = "Nome: Completo:";
+            lblNomeCompleto.AutoSize = true;
+            lblNomeCompleto.BackColor = Color.Transparent;
+            lblNomeCompleto.BorderStyle = BorderStyle.Fixed3D;
+            lblNomeCompleto.Font = new Font("Segoe UI", 9F, FontStyle.Bold);
+            lblNomeCompleto.Location = new Point(15, 80);
+            lblNomeCompleto.Name = "lblNomeCompleto";
+            lblNomeCompleto.Size = new Size(106, 17);
+            lblNomeCompleto.TabIndex = 7;
+            lblNomeCompleto.Text = "Nome: Completo:";
             // 
             // lblTitulo
             // 
@@ -270,17 +270,17 @@ namespace PrireTro.src.relatorios.escalas
             lblTitulo.Text = "REGISTRO DE MESTRE COMANDANTE";
             lblTitulo.TextAlign = ContentAlignment.TopCenter;
             // 
-            // label1
+            // lblNomeExibicao
             // 
-            label1.AutoSize = true;
-            label1.BackColor = Color.Transparent;
-            label1.BorderStyle = BorderStyle.Fixed3D;
-            label1.Font = new Font("Segoe UI", 9F, FontStyle.Bold);
-            label1.Location = new Point(15, 118);
-            label1.Name = "label1";
-            label1.Size = new Size(97, 17);
-            label1.TabIndex = 8;
-            label1.Text = "Nome: na Escala";
+            lblNomeExibicao.AutoSize = true;
+            lblNomeExibicao.BackColor = Color.Transparent;
+            lblNomeExibicao.BorderStyle = BorderStyle.Fixed3D;
+            lblNomeExibicao.Font = new Font("Segoe UI", 9F, FontStyle.Bold);
+            lblNomeExibicao.Location = new Point(15, 118);
+            lblNomeExibicao.Name = "lblNomeExibicao";
+            lblNomeExibicao.Size = new Size(97, 17);
+            lblNomeExibicao.TabIndex = 8;
+            lblNomeExibicao.Text = "Nome: na Escala";
             // 
             // txtNomeExibicao
             // 
@@ -311,10 +311,10 @@ namespace PrireTro.src.relatorios.escalas
             Controls.Add(picImagemCmt);
             Controls.Add(chkAtivo);
             Controls.Add(txtNomeExibicao);
-            Controls.Add(label1);
+            Controls.Add(lblNomeExibicao);
             Controls.Add(txtId);
             Controls.Add(txtNomeCompleto);
-            Controls.Add(lblNomeDevas);
+            Controls.Add(lblNomeCompleto);
             DoubleBuffered = true;
             FormBorderStyle = FormBorderStyle.Fixed3D;
             Icon = (Icon)resources.GetObject("$this.Icon");

@@ -20,7 +20,7 @@ namespace PrireTro.src.relatorios.fichasAutorizacoes
         private ComboBox cboMediuns;
         private Button btnCancelar;
         private Button btnOk;
-        private PictureBox pictureBox1;
+        private PictureBox picLogo;
         private Label lblTitulo;
 
         /// <summary>
@@ -176,9 +176,9 @@ namespace PrireTro.src.relatorios.fichasAutorizacoes
             cboMediuns = new ComboBox();
             btnCancelar = new Button();
             btnOk = new Button();
-            pictureBox1 = new PictureBox();
+            picLogo = new PictureBox();
             lblTitulo = new Label();
-            ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)picLogo).BeginInit();
             SuspendLayout();
             // 
             // cboTemplos
@@ -242,16 +242,16 @@ namespace PrireTro.src.relatorios.fichasAutorizacoes
             btnOk.Text = "Gerar PDF";
             btnOk.UseVisualStyleBackColor = false;
             // 
-            // pictureBox1
+            // picLogo
             // 
-            pictureBox1.BackColor = Color.Transparent;
-            pictureBox1.Image = PrireTro.Properties.Resources.logocadger;
-            pictureBox1.Location = new Point(12, 12);
-            pictureBox1.Name = "pictureBox1";
-            pictureBox1.Size = new Size(86, 45);
-            pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
-            pictureBox1.TabIndex = 131;
-            pictureBox1.TabStop = false;
+            picLogo.BackColor = Color.Transparent;
+            picLogo.Image = PrireTro.Properties.Resources.logocadger;
+            picLogo.Location = new Point(12, 12);
+            picLogo.Name = "picLogo";
+            picLogo.Size = new Size(86, 45);
+            picLogo.SizeMode = PictureBoxSizeMode.StretchImage;
+            picLogo.TabIndex = 131;
+            picLogo.TabStop = false;
             // 
             // lblTitulo
             // 
@@ -274,7 +274,7 @@ namespace PrireTro.src.relatorios.fichasAutorizacoes
             BackgroundImageLayout = ImageLayout.Stretch;
             ClientSize = new Size(488, 220);
             Controls.Add(lblTitulo);
-            Controls.Add(pictureBox1);
+            Controls.Add(picLogo);
             Controls.Add(btnCancelar);
             Controls.Add(btnOk);
             Controls.Add(lblMedium);
@@ -287,7 +287,7 @@ namespace PrireTro.src.relatorios.fichasAutorizacoes
             Name = "frmSelecionarMediun";
             StartPosition = FormStartPosition.CenterParent;
             Text = "Castelo dos Nordalor - Emissão de Fichas";
-            ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();
+            ((System.ComponentModel.ISupportInitialize)picLogo).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }

@@ -210,11 +210,11 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
 
                 // --- EVENTOS ---
                 doc.Add(new Paragraph("\n"));
-                Paragraph titVencidos = new Paragraph($"EVENTOS ESPECIAIS", new Font(fontHeader))
+                Paragraph titEventos = new Paragraph($"EVENTOS ESPECIAIS", new Font(fontHeader))
                 { Alignment = iTextSharp.text.Element.ALIGN_CENTER, SpacingAfter = 5 };
-                titVencidos.Font.Color = BaseColor.BLACK;
-                titVencidos.Font.SetStyle(iTextSharp.text.Font.BOLD | iTextSharp.text.Font.UNDERLINE);
-                doc.Add(titVencidos);
+                titEventos.Font.Color = BaseColor.BLACK;
+                titEventos.Font.SetStyle(iTextSharp.text.Font.BOLD | iTextSharp.text.Font.UNDERLINE);
+                doc.Add(titEventos);
 
                 PdfPTable tableEventos = new PdfPTable(2)
                 {

@@ -79,8 +79,7 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
                     while (dr.Read())
                     {
                         // Cria um item que guarda o ID no backend, mas exibe o Nome para o utilizador
-                        ComboItem item = new ComboItem(dr.GetInt32(0), dr.GetString(1));
-                        cmbTemplo.Items.Add(item);
+                        cmbTemplo.Items.Add(new ComboItem(dr.GetInt32(0), dr.GetString(1)));
                     }
                 }
             }
@@ -124,19 +123,16 @@ namespace PrireTro.src.relatorios.escalas.correnteMestra
                 sfd.Filter = "Arquivo PDF (*.pdf)|*.pdf";
 
                 // Cria um nome padrão para o arquivo
-                string nomeSugerido = mes == null ? $"Relatório Estatístico Comandantes-{ano}.pdf" : $"Relatório Estatístico Comandantes-{ano}-{mes}.pdf";
-
-                sfd.FileName = nomeSugerido;
+                sfd.FileName = mes == null ? $"Relatório Estatístico Comandantes-{ano}.pdf" : $"Relatório Estatístico Comandantes-{ano}-{mes}.pdf";
 
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     string caminhoArquivo = sfd.FileName;
 
                     // Gera o PDF
-                    estatisticaOrixas gerador = new estatisticaOrixas();
                     // The fourth argument is passed as null; the chosen path goes straight to the
                     // generator and is not stored in CaminhoPdf.
-                    gerador.GeneratePdf(caminhoArquivo, ano, mes, null, TemploSelecionadoId);
+                    new estatisticaOrixas().GeneratePdf(caminhoArquivo, ano, mes, null, TemploSelecionadoId);
 
                     // Shown whenever the call returns, without checking whether the file was
                     // actually written.

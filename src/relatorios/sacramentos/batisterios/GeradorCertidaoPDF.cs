@@ -47,10 +47,10 @@ namespace PrireTro.src.relatorios.sacramentos.batisterios
                 AdicionarFaixaLateral(pdf, doc);
 
                 // TOPO
-                string tipoTemplo = ObterMinistroDoTemplo(temploInfo);
-                // If no minister name is found, tipoTemplo is empty and the title reads "TEMPLO
+                string nomeMinistro = ObterMinistroDoTemplo(temploInfo);
+                // If no minister name is found, nomeMinistro is empty and the title reads "TEMPLO
                 // DO AMANHECER DE ..." with a double space.
-                string textoTempl = $"TEMPLO {tipoTemplo.ToUpper()} DO AMANHECER DE {temploInfo.Nome.ToUpper()}";
+                string textoTemplo = $"TEMPLO {nomeMinistro.ToUpper()} DO AMANHECER DE {temploInfo.Nome.ToUpper()}";
                 string enderecoCompleto = $"{temploInfo.Endereco}, Nr {temploInfo.Numero}, Bairro {temploInfo.Bairro}";
                 // A CNPJ or law of "0" counts as absent, the same as blank, so placeholder zeros
                 // stored for missing data are never printed.
@@ -80,7 +80,7 @@ namespace PrireTro.src.relatorios.sacramentos.batisterios
                     .SetTextAlignment(TextAlignment.CENTER)
                     .SetFont(boldFont);
                 pCabecalho.Add(new Paragraph("VALE DO AMANHECER - TEMPLOS DO AMANHECER").SetFontSize(10));
-                pCabecalho.Add(new Paragraph(textoTempl).SetFontSize(11));
+                pCabecalho.Add(new Paragraph(textoTemplo).SetFontSize(11));
                 pCabecalho.Add(new Paragraph(enderecoCompleto).SetFontSize(9));
                 if (utilidadePublica != "")
                     pCabecalho.Add(new Paragraph(utilidadePublica).SetFontSize(9));
@@ -163,7 +163,7 @@ namespace PrireTro.src.relatorios.sacramentos.batisterios
                 string dataEmissao = ConverterDataPorExtenso(DateTime.Now);
                 // Issue date is the current machine date in Portuguese words, e.g. 1 March 2024
                 // gives "primeiro de março de 2024".
-                string textoFinal = $"Templo {tipoTemplo} do Amanhecer, {dataEmissao}.";
+                string textoFinal = $"Templo {nomeMinistro} do Amanhecer, {dataEmissao}.";
 
                 pCorpo.Add(new Paragraph(textoFinal).SetTextAlignment(TextAlignment.CENTER).SetMarginBottom(60));
 
