@@ -125,6 +125,27 @@ namespace PrireTro.Tests
         {
             Executar("INSERT INTO templos (id, nome, observ) VALUES (50, 'Templo Aurora', 'local')");
             IniciarServidor();
+
+            Assert.Equal(2, SincronizarTemplos());
+            Assert.Equal(2L, Escalar("SELECT COUNT(*) FROM templos"));
+            Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE id = 50"));
+            Assert.Equal("61 3333-0000", Escalar("SELECT telefone1 FROM templos WHERE id = 7 AND nome = 'Templo Aurora'"));
+            Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE sincronizado_em IS NULL"));
+        }
+
+        [Fact]
+        public void DoisTemplosDeMesmoNomeNoServidorFicamCadaUmComSeuId()
+        {
+            IniciarServidor(templos: new object[] { new { id = 7, nome = "Templo Aurora" }, new { id = 8, nome = "Templo Aurora" } });
+            SincronizarTemplos();
+            SincronizarTemplos();
+
+            Assert.Equal("7,8", Escalar("SELECT group_concat(id) FROM (SELECT id FROM templos ORDER BY id)"));
+        }
+
+        /// <summary>O TemplosSyncService numa janela com a barra e o rótulo, como no menu; devolve o total.</summary>
+        private static int SincronizarTemplos()
+        {
             using (var janela = new Form())
             {
                 var barra = new ProgressBar();
@@ -134,30 +155,7 @@ namespace PrireTro.Tests
                 janela.Show();
                 int total = 0;
                 Esperar(async () => total = await new TemplosSyncService(barra, rotulo).SincronizarTemplosAsync());
-
-                Assert.Equal(2, total);
-                Assert.Equal(2L, Escalar("SELECT COUNT(*) FROM templos"));
-                Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE id = 50"));
-                Assert.Equal("61 3333-0000", Escalar("SELECT telefone1 FROM templos WHERE id = 7 AND nome = 'Templo Aurora'"));
-                Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM templos WHERE sincronizado_em IS NULL"));
-            }
-        }
-
-        [Fact]
-        public void DoisTemplosDeMesmoNomeNoServidorFicamCadaUmComSeuId()
-        {
-            IniciarServidor(templos: new object[] { new { id = 7, nome = "Templo Aurora" }, new { id = 8, nome = "Templo Aurora" } });
-            using (var janela = new Form())
-            {
-                var barra = new ProgressBar();
-                var rotulo = new Label();
-                janela.Controls.Add(barra);
-                janela.Controls.Add(rotulo);
-                janela.Show();
-                for (int vez = 0; vez < 2; vez++)
-                    Esperar(() => new TemplosSyncService(barra, rotulo).SincronizarTemplosAsync());
-
-                Assert.Equal("7,8", Escalar("SELECT group_concat(id) FROM (SELECT id FROM templos ORDER BY id)"));
+                return total;
             }
         }
 
