@@ -457,6 +457,7 @@ namespace PrireTro
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPdfChamadaOficial));
             btnGerarRelatorio = new Button();
+            btnGerarRelatorioArcanos = new Button();
             SuspendLayout();
             // 
             // btnGerarRelatorio
@@ -469,10 +470,21 @@ namespace PrireTro
             btnGerarRelatorio.UseVisualStyleBackColor = true;
             btnGerarRelatorio.Click += new EventHandler(btnGerarRelatorio_Click);
             // 
+            // btnGerarRelatorioArcanos
+            // 
+            btnGerarRelatorioArcanos.Location = new System.Drawing.Point(12, 54);
+            btnGerarRelatorioArcanos.Name = "btnGerarRelatorioArcanos";
+            btnGerarRelatorioArcanos.Size = new System.Drawing.Size(150, 30);
+            btnGerarRelatorioArcanos.TabIndex = 1;
+            btnGerarRelatorioArcanos.Text = "Gerar Relatório Arcanos";
+            btnGerarRelatorioArcanos.UseVisualStyleBackColor = true;
+            btnGerarRelatorioArcanos.Click += new EventHandler(btnGerarRelatorioArcanos_Click);
+            // 
             // frmPdfChamadaOficial
             // 
             ClientSize = new System.Drawing.Size(244, 109);
             Controls.Add(btnGerarRelatorio);
+            Controls.Add(btnGerarRelatorioArcanos);
             Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
             Name = "frmPdfChamadaOficial";
             StartPosition = FormStartPosition.CenterScreen;
