@@ -1,11 +1,12 @@
 using PrireTro.Properties;
+using PrireTro.src.usuarios;
 using System.Data.SQLite;
 using System.Drawing;
 
 namespace PrireTro
 {
     /// <summary>
-    /// Janela de entrada: confere usuário e senha em usuarios (a senha é guardada como digitada),
+    /// Janela de entrada: confere usuário e senha em usuarios (SenhaUsuario),
     /// recusa usuário inativo, preenche UsuarioLogado e abre a janela principal. Fechar a janela
     /// principal encerra o programa.
     /// </summary>
@@ -40,14 +41,17 @@ namespace PrireTro
             try
             {
                 using (var conn = Conexao.ObterConexao())
-                using (var cmd = new SQLiteCommand("SELECT id, nome, usuario, nivel_acesso, foto, ativo FROM usuarios WHERE usuario = @usuario AND senha = @senha", conn))
+                using (var cmd = new SQLiteCommand("SELECT id, nome, usuario, nivel_acesso, foto, ativo, senha FROM usuarios WHERE usuario = @usuario", conn))
                 {
                     cmd.Parameters.AddWithValue("@usuario", usuario);
-                    cmd.Parameters.AddWithValue("@senha", senha);
 
                     using (var reader = cmd.ExecuteReader())
                     {
-                        if (!reader.Read())
+                        bool confere = false;
+                        while (!confere && reader.Read())
+                            confere = SenhaUsuario.Confere(senha, reader["senha"].ToString());
+
+                        if (!confere)
                         {
                             MessageBox.Show("Usuário ou senha inválidos.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;

@@ -10,6 +10,7 @@ namespace PrireTro.src.usuarios
 
         private int usuarioId;
         private string caminhoImagemSelecionada = "";
+        private string senhaGuardada = "";
 
         public frmEditarUsuario(int id)
             {
@@ -46,7 +47,7 @@ namespace PrireTro.src.usuarios
                                 txtEditaId.Text = reader["id"].ToString();
                                 txtNome.Text = reader["nome"].ToString();
                                 txtUsuario.Text = reader["usuario"].ToString();
-                                txtSenha.Text = reader["senha"].ToString();
+                                senhaGuardada = reader["senha"].ToString();
                                 cbBoxNivel.Text = reader["nivel_acesso"].ToString();
                                 checkBoxAtivo.Checked = (reader["ativo"]?.ToString()?.ToUpper() ?? "NÃO") == "SIM";
                                 string nomeFoto = reader["foto"]?.ToString() ?? "FaltaFoto.jpg";
@@ -141,7 +142,8 @@ namespace PrireTro.src.usuarios
                         {
                         cmd.Parameters.AddWithValue("@nome", txtNome.Text.Trim());
                         cmd.Parameters.AddWithValue("@usuario", txtUsuario.Text.Trim());
-                        cmd.Parameters.AddWithValue("@senha", txtSenha.Text.Trim());
+                        // Senha em branco mantém a guardada
+                        cmd.Parameters.AddWithValue("@senha", txtSenha.Text.Trim() != "" ? SenhaUsuario.Gerar(txtSenha.Text.Trim()) : SenhaUsuario.Proteger(senhaGuardada));
                         cmd.Parameters.AddWithValue("@nivel", cbBoxNivel.Text);
                         cmd.Parameters.AddWithValue("@ativo", checkBoxAtivo.Checked ? "SIM" : "NÃO");
                         cmd.Parameters.AddWithValue("@foto", nomeArquivoSalvo);

@@ -59,7 +59,7 @@ namespace PrireTro.src.usuarios
                     {
                         cmd.Parameters.AddWithValue("@nome", txtNomeNovo.Text.Trim());
                         cmd.Parameters.AddWithValue("@usuario", txtUsuarioNovo.Text.Trim());
-                        cmd.Parameters.AddWithValue("@senha", txtSenhaNovo.Text.Trim());
+                        cmd.Parameters.AddWithValue("@senha", SenhaUsuario.Gerar(txtSenhaNovo.Text.Trim()));
                         cmd.Parameters.AddWithValue("@nivel", cbBoxNivelNovo.Text);
                         cmd.Parameters.AddWithValue("@ativo", chkBoxAtivoNovo.Checked ? "SIM" : "NÃO");
                         cmd.Parameters.AddWithValue("@foto", nomeArquivoImagem);

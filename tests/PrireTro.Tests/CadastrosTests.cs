@@ -39,6 +39,7 @@ namespace PrireTro.Tests
             }
 
             Assert.Equal("maria.png", Escalar("SELECT foto FROM usuarios WHERE usuario = 'maria'"));
+            Assert.NotEqual("segredo", Escalar("SELECT senha FROM usuarios WHERE usuario = 'maria'"));
             Assert.True(File.Exists(Path.Combine(@"C:\Devas\imagens\usuarios", "maria.png")));
 
             int id = Convert.ToInt32(Escalar("SELECT id FROM usuarios WHERE usuario = 'maria'"));
@@ -47,9 +48,28 @@ namespace PrireTro.Tests
                 editar.Show();
                 Assert.NotNull(editar.Campo<PictureBox>("picFotoUsuario").Image);
                 Assert.Equal("Maria", editar.Campo<TextBox>("txtNome").Text);
-                Assert.Equal("segredo", editar.Campo<TextBox>("txtSenha").Text);
+                Assert.Equal("", editar.Campo<TextBox>("txtSenha").Text);
                 Assert.Equal("Administrador", editar.Campo<ComboBox>("cbBoxNivel").Text);
                 Assert.True(editar.Campo<CheckBox>("checkBoxAtivo").Checked);
+            }
+
+            // Senha em branco no Editar mantém a guardada; a nova passa a valer.
+            foreach (var (novaSenha, senhaQueEntra) in new[] { ("", "segredo"), ("nova", "nova") })
+            {
+                using (var editar = new frmEditarUsuario(id))
+                {
+                    editar.Show();
+                    editar.Campo<TextBox>("txtSenha").Text = novaSenha;
+                    Dialogos.Responder(() => editar.Clicar("btnSalvar_Click"));
+                }
+                UsuarioLogado.Nome = null;
+                using (var login = new frmLogin())
+                {
+                    login.Show();
+                    Assert.Empty(LoginTests.Entrar(login, "maria", senhaQueEntra));
+                    Application.OpenForms.OfType<EntradaSistemaForm>().Single().Close();
+                }
+                Assert.Equal("Maria", UsuarioLogado.Nome);
             }
         }
 
@@ -131,6 +151,17 @@ namespace PrireTro.Tests
             Assert.Contains("Ninfa Alufa", texto);
             Assert.DoesNotContain("Mestre Adeja", texto);
             Assert.Contains("Página 1 de 1", texto);
+
+            // O botão de Arcanos do próprio formulário gera o relatório de Arcanos.
+            Executar("INSERT INTO chamadaoficial (nome, ministro, idContinente, condicao_chamada, classificacao, ordem) VALUES ('Mestre Arcano', 'Ministro Um', '02', 'Presente', 'Arcano', 1)");
+            string arcanos = Path.Combine(Pasta, "arcanos.pdf");
+            using (var form = new frmPdfChamadaOficial())
+            {
+                form.Show();
+                Dialogos.Responder(() => form.Controls.OfType<Button>().Single(b => b.Name == "btnGerarRelatorioArcanos").PerformClick(), DialogResult.No, janela => Dialogos.EscolherArquivo(janela, arcanos));
+            }
+            Assert.Contains("Mestre Arcano", Pdf.Texto(arcanos));
+            Assert.DoesNotContain("Ninfa Alufa", Pdf.Texto(arcanos));
         }
 
         [Fact]

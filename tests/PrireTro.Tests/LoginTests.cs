@@ -2,7 +2,7 @@ namespace PrireTro.Tests
 {
     public class LoginTests : TesteComBanco
     {
-        private static List<string> Entrar(frmLogin login, string usuario, string senha)
+        internal static List<string> Entrar(frmLogin login, string usuario, string senha)
         {
             login.Campo<TextBox>("txtUsuario").Text = usuario;
             login.Campo<TextBox>("txtSenha").Text = senha;
